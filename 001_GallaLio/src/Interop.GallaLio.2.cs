@@ -1879,5 +1879,48 @@ namespace GallaLio
         [System.Runtime.InteropServices.DispIdAttribute(6130)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern int XS_API_BookmarkExist([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string param);
+        
+        // Events of _DXSPDFComSDKEpEvents_Event; the runtime routes them to the event provider.
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler AfterOpenFile;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterCloseFileEventHandler AfterCloseFile;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterControlReadyEventHandler AfterControlReady;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterUploadFileEventHandler AfterUploadFile;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterDelSignatureEventHandler AfterDelSignature;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterSignPDFEventHandler AfterSignPDF;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterAutoChageViewEventHandler AfterAutoChageView;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterNormalSealBtnDownEventHandler AfterNormalSealBtnDown;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterShowEventHandler AfterShow;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_Ep_AfterDelSignatureEventHandler Ep_AfterDelSignature;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_Ep_AfterSignPDFEventHandler Ep_AfterSignPDF;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_Ep_AfterAddCommentEventHandler Ep_AfterAddComment;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_Ep_AfterDelCommentEventHandler Ep_AfterDelComment;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_Ep_AfterControlReadyEventHandler Ep_AfterControlReady;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_Ep_AfterUploadEventHandler Ep_AfterUpload;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterHyperlinkClickedEventHandler AfterHyperlinkClicked;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_Ep_AfterHyperlinkClickedEventHandler Ep_AfterHyperlinkClicked;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterSignPDF_ParamEventHandler AfterSignPDF_Param;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler AfterAddComment;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler AfterDeleteComment;
+        
+        public virtual extern event _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler AfterUpdateCommentInfo;
     }
 }

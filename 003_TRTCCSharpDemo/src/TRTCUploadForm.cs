@@ -12,9 +12,7 @@ using System.Drawing;
 using System.Drawing.Drawing2D;
 using System.Runtime.InteropServices;
 using System.Windows.Forms;
-using ESBasic;
 using HZH_Controls;
-using Oraycn.MCapture;
 using TRTCCSharpDemo.Common;
 
 namespace TRTCCSharpDemo
@@ -320,7 +318,7 @@ namespace TRTCCSharpDemo
                 string ossFileName = sectonCode + userName + ".pdf";//objectkey 
                 string FilePath = resultFilePath;
                 AmazonS3Config config = new AmazonS3Config();
-                config.ServiceURL = "https://oss.verycloud.cn";
+                config.ServiceURL = System.Configuration.ConfigurationManager.AppSettings["ossServiceURL"];
                 AmazonS3Client client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", config);
 
                 List<UploadPartResponse> uploadResponses = new List<UploadPartResponse>();

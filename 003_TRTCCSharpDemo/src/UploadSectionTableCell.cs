@@ -144,7 +144,7 @@ namespace TRTCCSharpDemo
                     //开始创建S3客户端
                     AmazonS3Config config = new AmazonS3Config();
                     // The S3 client is pointed at this service URL instead of a region endpoint.
-                    config.ServiceURL = "https://oss.verycloud.cn";
+                    config.ServiceURL = System.Configuration.ConfigurationManager.AppSettings["ossServiceURL"];
                     AmazonS3Client client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", config);
                     // A presigned GET URL lets the download run from the URL alone; it expires
                     // five minutes after the local time at which the request is built, so the

@@ -206,7 +206,7 @@ namespace TRTCCSharpDemo
         private void downPdfAsync()
         {
             var clientConfig = new AmazonS3Config();
-            clientConfig.ServiceURL = "https://oss.verycloud.cn";
+            clientConfig.ServiceURL = System.Configuration.ConfigurationManager.AppSettings["ossServiceURL"];
             var s3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", clientConfig);
             string urlString = "";
             try

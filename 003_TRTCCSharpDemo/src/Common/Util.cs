@@ -333,7 +333,7 @@ namespace TRTCCSharpDemo.Common
         {
             var s3Config = new AmazonS3Config
             {
-                ServiceURL = "http://oss.verycloud.cn"
+                ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"]
             };
 
             var S3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", s3Config);
@@ -356,7 +356,7 @@ namespace TRTCCSharpDemo.Common
         {
             var s3Config = new AmazonS3Config
             {
-                ServiceURL = "http://oss.verycloud.cn"
+                ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"]
             };
             var S3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", s3Config);
 

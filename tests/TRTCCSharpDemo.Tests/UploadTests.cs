@@ -1,0 +1,91 @@
+using System;
+using System.Configuration;
+using System.IO;
+using Amazon.S3;
+using Amazon.S3.Model;
+using iTextSharp.text;
+using iTextSharp.text.pdf;
+using TRTCCSharpDemo.Common;
+using Xunit;
+
+namespace TRTCCSharpDemo.Tests
+{
+    public class UploadTests : IDisposable
+    {
+        private readonly string dir = Path.Combine(Path.GetTempPath(), "uploadtests-" + Guid.NewGuid().ToString("N"));
+
+        public UploadTests() { Directory.CreateDirectory(dir); }
+
+        public void Dispose() { Directory.Delete(dir, true); Ui.CloseAll(); }
+
+        private static byte[] ReadBack(string bucket, string key)
+        {
+            var client = new AmazonS3Client("key", "secret", new AmazonS3Config { ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"] });
+            using (GetObjectResponse response = client.GetObject(bucket, key))
+            using (var back = new MemoryStream())
+            {
+                response.ResponseStream.CopyTo(back);
+                return back.ToArray();
+            }
+        }
+
+        private string WriteFile(string name, int size)
+        {
+            var bytes = new byte[size];
+            new Random(size).NextBytes(bytes);
+            string path = Path.Combine(dir, name);
+            File.WriteAllBytes(path, bytes);
+            return path;
+        }
+
+        [Fact]
+        public void EncryptedPdfOpensOnlyWithThePassword()
+        {
+            string source = Path.Combine(dir, "bid.pdf"), encrypted = Path.Combine(dir, "bid(加密).pdf");
+            var document = new Document();
+            PdfWriter.GetInstance(document, new FileStream(source, FileMode.Create));
+            document.Open();
+            document.Add(new Paragraph("bid of bidder1"));
+            document.Close();
+
+            Util.EncryptPDF(source, encrypted, true, "pw", "pw", PdfWriter.AllowPrinting);
+
+            Assert.ThrowsAny<Exception>(() => new PdfReader(encrypted).Close());
+            using (var reader = new PdfReader(encrypted, System.Text.Encoding.ASCII.GetBytes("pw")))
+            {
+                Assert.True(reader.IsEncrypted());
+                Assert.Equal(1, reader.NumberOfPages);
+            }
+        }
+
+        [Fact]
+        public void MultiUploadStoresALargeFileInParts()
+        {
+            string file = WriteFile("screen.mp4", 12 * 1024 * 1024 + 5);
+            string key = "multi-" + Guid.NewGuid().ToString("N") + ".mp4";
+            Util.MultiUploadFile(key, file);
+            Assert.Equal(File.ReadAllBytes(file), ReadBack("screenvideo", key));
+        }
+
+        [Fact]
+        public void PresignedPutStoresTheFile()
+        {
+            string file = WriteFile("clip.rar", 70000);
+            string key = "single-" + Guid.NewGuid().ToString("N") + ".rar";
+            Assert.True(Util.UploadObject(Util.GeneratePreSignedURL(key), file));
+            Assert.Equal(File.ReadAllBytes(file), ReadBack("screenvideo", key));
+            Assert.False(Util.UploadObject(Util.GeneratePreSignedURL(key), Path.Combine(dir, "missing.rar")));
+        }
+
+        [Fact]
+        public void UploadFormIsBuiltAroundThePdfControl()
+        {
+            Program.user = new User { RoleId = "3", UserName = "bidder1" };
+            using (var form = new TRTCUploadForm("ZFCG-2024-101", "101"))
+            {
+                Assert.NotNull(form.Icon);
+                Assert.NotNull(form.max_lab.Image);
+            }
+        }
+    }
+}
