@@ -41,6 +41,7 @@ namespace TRTCCSharpDemo
             {
                 new DataGridViewColumnEntity { HeadText = "会议主题", DataField = "SubjectName", Width = 300 },
                 new DataGridViewColumnEntity { HeadText = "开始时间", DataField = "StartTime", Width = 200 },
+                new DataGridViewColumnEntity { HeadText = "操作", Width = 100, CustomCellType = typeof(MainListTableCell) },
             };
             FormClosed += (s, e) => this.loginForm?.Close();
             Load += (s, e) => LoadLists();

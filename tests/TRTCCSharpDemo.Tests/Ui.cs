@@ -41,9 +41,22 @@ namespace TRTCCSharpDemo.Tests
             return list;
         }
 
+        /// <summary>Clicks a control as the mouse would.</summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+        }
+
+        /// <summary>The action button of the grid row whose item satisfies match.</summary>
+        public static Control RowButton(HZH_Controls.Controls.UCDataGridView grid, Func<object, bool> match, string text)
+        {
+            Control row = grid.Rows.Single(r => match(r.Tag));
+            return row.Controls.OfType<UserControl>().SelectMany(c => c.Controls.OfType<HZH_Controls.Controls.UCBtnExt>()).Single(b => b.BtnText == text);
+        }
+
         public static void CloseAll()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) f.Dispose();
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { f.Close(); f.Dispose(); }
             Program.user = null;
         }
     }

@@ -6,7 +6,7 @@ namespace ManageLiteAV {
     public partial class CrashDump: IDisposable {
 
         public unsafe CrashDump() { 
-            m_oldExceptionFilter = 0;
+            m_oldExceptionFilter = null;
 			CoreDllPath = System.IO.Path.GetDirectoryName(System.Reflection.Assembly.GetExecutingAssembly ().Location);
 			// The library path is built from the directory holding this assembly, so the SDK
 			// folder must sit beside it.

@@ -927,4 +927,61 @@ namespace ManageLiteAV
     EVT_ROOM_CONNECT_SUCC = 8002,
     EVT_ROOM_REQUEST_AVSEAT_SUCC = 8003,
   };
+  /// <summary>
+  /// Warning codes arrive from the SDK as plain numbers and are passed on unchanged; none is named
+  /// here because no code in this assembly tests for a particular one.
+  /// </summary>
+  public enum TXLiteAVWarning : int
+  {
+  }
+  /// <summary>
+  /// Kind of device named in onDeviceChange. Unknown is -1, so the known kinds are 0 to 2.
+  /// </summary>
+  public enum TRTCDeviceType : int
+  {
+    TRTCDeviceTypeUnknown = -1,
+    TRTCDeviceTypeMic = 0,
+    TRTCDeviceTypeSpeaker = 1,
+    TRTCDeviceTypeCamera = 2,
+  }
+  /// <summary>
+  /// What happened to the device named in onDeviceChange.
+  /// </summary>
+  public enum TRTCDeviceState : int
+  {
+    TRTCDeviceStateAdd = 0,
+    TRTCDeviceStateRemove = 1,
+    TRTCDeviceStateActive = 2,
+  }
+  /// <summary>
+  /// Severity of a line passed to onLog, rising from verbose at 0 to fatal at 5; None at 6 turns
+  /// logging off.
+  /// </summary>
+  public enum TRTCLogLevel : int
+  {
+    TRTCLogLevelVerbose = 0,
+    TRTCLogLevelDebug = 1,
+    TRTCLogLevelInfo = 2,
+    TRTCLogLevelWarn = 3,
+    TRTCLogLevelError = 4,
+    TRTCLogLevelFatal = 5,
+    TRTCLogLevelNone = 6,
+  }
+  /// <summary>
+  /// None is 0 and therefore the default of a new TRTCAudioFrame.
+  /// </summary>
+  public enum TRTCAudioFrameFormat : int
+  {
+    TRTCAudioFrameFormatNone = 0,
+    TRTCAudioFrameFormatPCM = 1,
+  }
+  /// <summary>
+  /// Scene passed to enterRoom: a call between equals, or a live broadcast with anchors and an
+  /// audience (see TRTCRoleType).
+  /// </summary>
+  public enum TRTCAppScene : int
+  {
+    TRTCAppSceneVideoCall = 0,
+    TRTCAppSceneLIVE = 1,
+  }
 }

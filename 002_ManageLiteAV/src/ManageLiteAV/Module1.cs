@@ -1,0 +1,84 @@
+using System;
+using System.Runtime.InteropServices;
+using System.Text;
+
+/// <summary>
+/// Exception filter type of SetUnhandledExceptionFilter: receives the EXCEPTION_POINTERS of the
+/// unhandled exception and returns 0 (continue search), 1 (execute handler) or -1 (continue).
+/// </summary>
+internal delegate int LPTOP_LEVEL_EXCEPTION_FILTER(IntPtr exceptionInfo);
+
+/// <summary>
+/// Module-level helpers of ManageLiteAV: string conversion, the system imports CrashDump uses and
+/// the exception_ptr helpers.
+/// </summary>
+public static unsafe class Module1
+{
+    /// <summary>
+    /// Reads a NUL-terminated UTF-8 string from native memory; a null pointer gives null.
+    /// </summary>
+    public static string charPtrToString(SByte* str)
+    {
+        if (str == null)
+            return null;
+        int length = 0;
+        while (str[length] != 0)
+            ++length;
+        return Encoding.UTF8.GetString((byte*)str, length);
+    }
+
+    [DllImport("kernel32", EntryPoint = "LoadLibraryW", CharSet = CharSet.Unicode, SetLastError = true)]
+    private static extern IntPtr kernel32_LoadLibrary(string fileName);
+
+    [DllImport("kernel32", EntryPoint = "SetUnhandledExceptionFilter")]
+    private static extern IntPtr kernel32_SetUnhandledExceptionFilter(LPTOP_LEVEL_EXCEPTION_FILTER filter);
+
+    /// <summary>The filter last installed; native code keeps only its address, so it is held here.</summary>
+    private static LPTOP_LEVEL_EXCEPTION_FILTER s_exceptionFilter;
+
+    /// <summary>
+    /// LoadLibrary of kernel32. Where kernel32 does not exist (Linux) nothing is loaded and the
+    /// result is IntPtr.Zero, as for a library that is not found.
+    /// </summary>
+    internal static IntPtr LoadLibrary(string fileName)
+    {
+        try { return kernel32_LoadLibrary(fileName); }
+        catch (DllNotFoundException) { return IntPtr.Zero; }
+        catch (EntryPointNotFoundException) { return IntPtr.Zero; }
+    }
+
+    /// <summary>
+    /// SetUnhandledExceptionFilter of kernel32; returns the previous filter. Where kernel32 does
+    /// not exist (Linux) no filter is installed and the result is IntPtr.Zero.
+    /// </summary>
+    internal static IntPtr SetUnhandledExceptionFilter(LPTOP_LEVEL_EXCEPTION_FILTER filter)
+    {
+        s_exceptionFilter = filter;
+        try { return kernel32_SetUnhandledExceptionFilter(filter); }
+        catch (DllNotFoundException) { return IntPtr.Zero; }
+        catch (EntryPointNotFoundException) { return IntPtr.Zero; }
+    }
+
+    /// <summary>
+    /// The process-wide filter CrashDump installs. It returns 0 (EXCEPTION_CONTINUE_SEARCH), so
+    /// the system's own handling of the crash goes on.
+    /// </summary>
+    internal static int __Global__CIAAOIFKONA(IntPtr exceptionInfo)
+    {
+        return 0;
+    }
+
+    /// <summary>
+    /// No native code in this build hands an exception over, so an exception_ptr only ever holds
+    /// the empty value: the copy takes its 8 bytes, and destroying it clears them.
+    /// </summary>
+    internal static void __ExceptionPtrCopy(std.exception_ptr* destination, std.exception_ptr* source)
+    {
+        *(long*)destination = *(long*)source;
+    }
+
+    internal static void __ExceptionPtrDestroy(std.exception_ptr* pointer)
+    {
+        *(long*)pointer = 0;
+    }
+}
