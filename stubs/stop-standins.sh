@@ -4,6 +4,8 @@
 RUN=$(cd "$(dirname "$0")" && pwd)/run
 for f in "$RUN"/*.pid; do
     [ -f "$f" ] || continue
-    kill "$(cat "$f")" 2>/dev/null && echo "stopped $(basename "$f" .pid)"
+    pid=$(cat "$f")
+    kill "$pid" 2>/dev/null && echo "stopped $(basename "$f" .pid)"
+    for _ in $(seq 50); do kill -0 "$pid" 2>/dev/null || break; sleep 0.1; done
     rm -f "$f"
 done

@@ -40,5 +40,15 @@ namespace TRTCCSharpDemo
         }
 
         public string MessageText { get { return textLabel.Text; } }
+
+        /// <summary>Shows text modally with only the 确定 button, as the list cells do.</summary>
+        public static void ShowText(string text)
+        {
+            MessageForm dlg = new MessageForm();
+            dlg.setText(text, 0);
+            dlg.setCancelBtn(false);
+            dlg.StartPosition = FormStartPosition.CenterParent;
+            dlg.ShowDialog();
+        }
     }
 }

@@ -14,6 +14,9 @@ namespace TRTCCSharpDemo
         {
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
+            // An error raised while a window handles a message (such as the PDF control failing to
+            // be created) is shown, and the program goes on.
+            Application.ThreadException += (s, e) => MessageForm.ShowText(e.Exception.Message);
             Application.Run(new TRTCLoginForm());
         }
     }

@@ -40,7 +40,7 @@ namespace TRTCCSharpDemo
                 JsonConvert.PopulateObject(Util.requestDataByPostWithToken("api/login", form), returnVo);
                 if (!"success".Equals(returnVo.Result))
                 {
-                    ShowMessage(returnVo.Msg);
+                    MessageForm.ShowText(returnVo.Msg);
                     return null;
                 }
                 Program.user = returnVo.Data;
@@ -52,18 +52,9 @@ namespace TRTCCSharpDemo
             }
             catch (Exception ex)
             {
-                ShowMessage(ex.Message);
+                MessageForm.ShowText(ex.Message);
                 return null;
             }
-        }
-
-        public void ShowMessage(string text)
-        {
-            MessageForm dlg = new MessageForm();
-            dlg.setText(text, 0);
-            dlg.setCancelBtn(false);
-            dlg.StartPosition = FormStartPosition.CenterParent;
-            dlg.ShowDialog();
         }
     }
 }

@@ -33,9 +33,12 @@ namespace TRTCCSharpDemo
             sectionGrid.Columns = new List<DataGridViewColumnEntity>
             {
                 new DataGridViewColumnEntity { HeadText = "标段编号", DataField = "SectionCodeStr", Width = 160 },
-                new DataGridViewColumnEntity { HeadText = "项目名称", DataField = "ProjectName", Width = 200 },
+                new DataGridViewColumnEntity { HeadText = "项目名称", DataField = "ProjectName", Width = 180 },
                 new DataGridViewColumnEntity { HeadText = "开标时间", DataField = "StartTime", Width = 160 },
                 new DataGridViewColumnEntity { HeadText = "视频会议", DataField = "SubjectName", Width = 140 },
+                Program.user.RoleId.Equals("3")
+                    ? new DataGridViewColumnEntity { HeadText = "操作", Width = 320, CustomCellType = typeof(MainListSectionTableCell) }
+                    : new DataGridViewColumnEntity { HeadText = "操作", Width = 160, CustomCellType = typeof(JudgeListSectionTableCell) },
             };
             meetingGrid.Columns = new List<DataGridViewColumnEntity>
             {
@@ -61,10 +64,7 @@ namespace TRTCCSharpDemo
             }
             catch (Exception ex)
             {
-                MessageForm dlg = new MessageForm();
-                dlg.setText(ex.Message, 0);
-                dlg.setCancelBtn(false);
-                dlg.ShowDialog();
+                MessageForm.ShowText(ex.Message);
             }
         }
     }

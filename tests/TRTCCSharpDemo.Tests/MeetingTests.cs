@@ -37,11 +37,11 @@ namespace TRTCCSharpDemo.Tests
         public void UninvitedMeetingIsRefusedUntilTheFreshRecordSaysInvited()
         {
             TRTCMainListForm list = Ui.Login("bidder1");
-            Assert.Equal(new[] { "您还未被邀请进入视频会议！" }, Ui.Messages(() => Ui.Click(EnterButton(list, 202))));
+            Assert.Equal(new[] { "您还未被邀请进入视频会议！" }, Ui.Messages(() => Ui.Click(EnterButton(list, 204))));
             Assert.Empty(Application.OpenForms.OfType<TRTCMainForm>());
 
-            Util.requestDataByPostWithToken("api/meeting/invite", new { id = 202, userName = "bidder1" });
-            Assert.Empty(Ui.Messages(() => Ui.Click(EnterButton(list, 202))));
+            Util.requestDataByPostWithToken("api/meeting/invite", new { id = 204, userName = "bidder1" });
+            Assert.Empty(Ui.Messages(() => Ui.Click(EnterButton(list, 204))));
             Assert.StartsWith("已进入房间", Application.OpenForms.OfType<TRTCMainForm>().Single().stateLabel.Text);
         }
     }

@@ -41,6 +41,17 @@ namespace TRTCCSharpDemo.Tests
             return list;
         }
 
+        /// <summary>The repository's root folder (the stand-ins keep their logs in stubs/run).</summary>
+        public static string RepoRoot
+        {
+            get
+            {
+                string dir = AppDomain.CurrentDomain.BaseDirectory;
+                while (!System.IO.File.Exists(System.IO.Path.Combine(dir, "TRTCCSharpDemo.sln"))) dir = System.IO.Path.GetDirectoryName(dir.TrimEnd('/'));
+                return dir;
+            }
+        }
+
         /// <summary>Clicks a control as the mouse would.</summary>
         public static void Click(Control control)
         {
@@ -56,7 +67,7 @@ namespace TRTCCSharpDemo.Tests
 
         public static void CloseAll()
         {
-            foreach (Form f in Application.OpenForms.Cast<Form>().ToList()) { f.Close(); f.Dispose(); }
+            foreach (Form f in Application.OpenForms.Cast<Form>().Reverse().ToList()) { f.Close(); f.Dispose(); }
             Program.user = null;
         }
     }
