@@ -25,8 +25,7 @@ namespace TRTCCSharpDemo
             Text = "下载投标文件";
             ClientSize = new Size(380, 90);
             FormBorderStyle = FormBorderStyle.FixedDialog;
-            MaximizeBox = false;
-            MinimizeBox = false;
+            ControlBox = false;
             StartPosition = FormStartPosition.CenterParent;
             Controls.Add(new Label { Text = "正在下载 " + fileName, Location = new Point(20, 15), Size = new Size(340, 20), AutoEllipsis = true });
             Controls.Add(progressBar);

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Runtime.ExceptionServices;
 using System.Threading;
 using System.Windows.Forms;
 
@@ -17,6 +18,7 @@ namespace TRTCCSharpDemo
         private readonly ProgressBar progressBar = new ProgressBar { Location = new Point(20, 50), Size = new Size(300, 20) };
 
         public Action BackgroundWorkAction { get; set; }
+        private ExceptionDispatchInfo error;
 
         public FrmTestLoading()
         {
@@ -41,7 +43,13 @@ namespace TRTCCSharpDemo
             }
         }
 
-        public string MessageText { get { return msgLabel.Text; } }
+        /// <summary>Shows the window modally; an exception of BackgroundWorkAction is thrown again here, on the caller's thread.</summary>
+        public new DialogResult ShowDialog()
+        {
+            DialogResult result = base.ShowDialog();
+            error?.Throw();
+            return result;
+        }
 
         protected override void OnShown(EventArgs e)
         {
@@ -49,6 +57,7 @@ namespace TRTCCSharpDemo
             new Thread(() =>
             {
                 try { BackgroundWorkAction?.Invoke(); }
+                catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); }
                 finally { BeginInvoke(new Action(Close)); }
             }) { IsBackground = true }.Start();
         }

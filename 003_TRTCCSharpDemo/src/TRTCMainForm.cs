@@ -8,31 +8,30 @@ namespace TRTCCSharpDemo
     /// <summary>
     /// The video meeting window: shows the room name, the user's display name and the room state.
     /// EnterRoom enters the room that DataManager holds through the shared ITRTCCloud; closing the
-    /// window exits the room, and onExitRoom shows again the list form it came from.
+    /// window exits the room and shows again the list form it came from.
     /// </summary>
     public class TRTCMainForm : Form, ITRTCCloudCallback
     {
         private readonly TRTCMainListForm mainListForm;
-        private readonly TRTCMeetingListForm meetingListForm;
-        private readonly TRTCLoginForm loginForm;
         private ITRTCCloud cloud;
-        public readonly Label roomLabel = new Label { Location = new Point(20, 15), AutoSize = true, Font = new Font("微软雅黑", 12F) };
-        public readonly Label userLabel = new Label { Location = new Point(20, 50), AutoSize = true };
-        public readonly Label stateLabel = new Label { Location = new Point(20, 80), AutoSize = true };
+        public readonly Label userLabel = new Label { Location = new Point(20, 15), AutoSize = true };
+        public readonly Label stateLabel = new Label { Location = new Point(20, 45), AutoSize = true };
 
         public TRTCMainForm(TRTCMainListForm mainListForm, TRTCMeetingListForm meetingListForm, TRTCLoginForm loginForm)
         {
             this.mainListForm = mainListForm;
-            this.meetingListForm = meetingListForm;
-            this.loginForm = loginForm;
             Text = DataManager.GetInstance().roomName;
             ClientSize = new Size(640, 400);
             StartPosition = FormStartPosition.CenterScreen;
-            roomLabel.Text = "会议：" + DataManager.GetInstance().roomName + "（房间号 " + DataManager.GetInstance().roomId + "）";
             userLabel.Text = "参会人：" + Program.user.DisplayName;
             stateLabel.Text = "未进入房间";
-            Controls.AddRange(new Control[] { roomLabel, userLabel, stateLabel });
-            FormClosed += (s, e) => cloud?.exitRoom();
+            Controls.AddRange(new Control[] { userLabel, stateLabel });
+            FormClosed += (s, e) =>
+            {
+                cloud?.removeCallback(this);
+                cloud?.exitRoom();
+                mainListForm?.Show();
+            };
         }
 
         public void EnterRoom()
@@ -59,19 +58,10 @@ namespace TRTCCSharpDemo
 
         public void onError(TXLiteAVError errCode, String errMsg, IntPtr arg)
         {
-            OnUiThread(() => Text = DataManager.GetInstance().roomName + " - 错误 " + errCode + "：" + errMsg);
+            OnUiThread(() => stateLabel.Text = "错误 " + errCode + "：" + errMsg);
         }
 
-        public void onExitRoom(int reason)
-        {
-            cloud.removeCallback(this);
-            OnUiThread(() =>
-            {
-                stateLabel.Text = "已退出房间";
-                Form back = (Form)mainListForm ?? (Form)meetingListForm ?? loginForm;
-                back?.Show();
-            });
-        }
+        public void onExitRoom(int reason) { }
 
         public void onWarning(TXLiteAVWarning warningCode, String warningMsg, IntPtr arg) { }
         public void onSwitchRole(TXLiteAVError errCode, String errMsg) { }

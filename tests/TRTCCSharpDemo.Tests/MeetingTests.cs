@@ -30,18 +30,21 @@ namespace TRTCCSharpDemo.Tests
 
             meeting.Close();
             Assert.True(list.Visible);
-            Assert.Equal("已退出房间", meeting.stateLabel.Text);
         }
 
         [Fact]
-        public void UninvitedMeetingIsRefusedUntilTheFreshRecordSaysInvited()
+        public void AStatusOtherThanOneIsCheckedAgainstTheServer()
         {
             TRTCMainListForm list = Ui.Login("bidder1");
             Assert.Equal(new[] { "您还未被邀请进入视频会议！" }, Ui.Messages(() => Ui.Click(EnterButton(list, 204))));
             Assert.Empty(Application.OpenForms.OfType<TRTCMainForm>());
 
-            Util.requestDataByPostWithToken("api/meeting/invite", new { id = 204, userName = "bidder1" });
-            Assert.Empty(Ui.Messages(() => Ui.Click(EnterButton(list, 204))));
+            // A row bound before the invitation: the server's record of meeting 203 says invited.
+            Control button = EnterButton(list, 203);
+            var stale = (Meeting)list.meetingGrid.Rows.Single(r => ((Meeting)r.Tag).Id == 203).Tag;
+            stale.ApplyStatus = "0";
+            ((MainListTableCell)button.Parent).SetBindSource(stale);
+            Assert.Empty(Ui.Messages(() => Ui.Click(button)));
             Assert.StartsWith("已进入房间", Application.OpenForms.OfType<TRTCMainForm>().Single().stateLabel.Text);
         }
     }

@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using Amazon.S3;
 using Amazon.S3.Model;
 using iTextSharp.text;
@@ -38,16 +40,21 @@ namespace TRTCCSharpDemo.Tests
             return path;
         }
 
+        private string WritePdf(string text)
+        {
+            string path = Path.Combine(dir, "bid.pdf");
+            var document = new Document();
+            PdfWriter.GetInstance(document, new FileStream(path, FileMode.Create));
+            document.Open();
+            document.Add(new Paragraph(text));
+            document.Close();
+            return path;
+        }
+
         [Fact]
         public void EncryptedPdfOpensOnlyWithThePassword()
         {
-            string source = Path.Combine(dir, "bid.pdf"), encrypted = Path.Combine(dir, "bid(加密).pdf");
-            var document = new Document();
-            PdfWriter.GetInstance(document, new FileStream(source, FileMode.Create));
-            document.Open();
-            document.Add(new Paragraph("bid of bidder1"));
-            document.Close();
-
+            string source = WritePdf("bid of bidder1"), encrypted = Path.Combine(dir, "bid(加密).pdf");
             Util.EncryptPDF(source, encrypted, true, "pw", "pw", PdfWriter.AllowPrinting);
 
             Assert.ThrowsAny<Exception>(() => new PdfReader(encrypted).Close());
@@ -78,13 +85,28 @@ namespace TRTCCSharpDemo.Tests
         }
 
         [Fact]
-        public void UploadFormIsBuiltAroundThePdfControl()
+        public void SignedBidIsEncryptedStoredAndListedAndAStorageErrorReachesTheCaller()
         {
-            Program.user = new User { RoleId = "3", UserName = "bidder1" };
+            Ui.Login("bidder1");
+            string signed = WritePdf("signed bid of bidder1"), encrypted = Path.Combine(dir, "bid(加密).pdf");
+            Util.EncryptPDF(signed, encrypted, true, "YOUR_PDF_PASSWORD", "YOUR_PDF_PASSWORD", 512);
+
+            // uploadFile's steps after the PDF control: the control cannot be hosted under Mono.
+            MethodInfo upload = typeof(TRTCUploadForm).GetMethod("OnUploadScreen", BindingFlags.NonPublic | BindingFlags.Instance);
             using (var form = new TRTCUploadForm("ZFCG-2024-101", "101"))
             {
-                Assert.NotNull(form.Icon);
-                Assert.NotNull(form.max_lab.Image);
+                upload.Invoke(form, new object[] { encrypted, "bidder1" });
+                var ex = Assert.Throws<TargetInvocationException>(() => upload.Invoke(form, new object[] { Path.Combine(dir, "missing.pdf"), "bidder1" }));
+                Assert.IsType<FileNotFoundException>(ex.InnerException);
+            }
+            Assert.Equal(File.ReadAllBytes(encrypted), ReadBack("pdf", "ZFCG-2024-101bidder1.pdf"));
+            Assert.Contains("\"success\"", Util.requestDataByPostWithToken("api/uploadSection/addOrModifyUploadSection", new UploadSection { SectionId = "101", UserName = "bidder1" }));
+
+            Ui.Login("judge1");
+            using (var bids = new UploadSectionListForm("101"))
+            {
+                bids.LoadData();
+                Assert.Equal(new[] { "bidder1" }, bids.uploadGrid.Rows.Select(r => ((UploadSection)r.Tag).UserName));
             }
         }
     }
