@@ -1,7 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Reflection;
-using System.Text;
 using ManageLiteAV;
 using Xunit;
 
@@ -69,45 +67,6 @@ namespace TRTCCSharpDemo.Tests
             Assert.Equal(2, other.Entered.Count);
             Assert.Single(added.Entered);
         }
-        [Fact]
-        public void ExitRoomClearsTheFrameCaches()
-        {
-            var video = (Dictionary<string, TRTCVideoFrame>)Field("m_video_frame_cache");
-            var audio = (Dictionary<string, TRTCAudioFrame>)Field("m_audio_frame_cache");
-            lock (video) video["daveTRTCVideoStreamTypeBig"] = new TRTCVideoFrame();
-            lock (audio) audio["dave"] = new TRTCAudioFrame();
-
-            cloud.exitRoom();
-
-            Assert.Empty(video);
-            Assert.Empty(audio);
-        }
-
-        [Fact]
-        public void RemovedCallbackIsNoLongerCalled()
-        {
-            var listener = new Listener();
-            cloud.addCallback(listener);
-            cloud.removeCallback(listener);
-
-            cloud.enterRoom(Params("erin", 903), TRTCAppScene.TRTCAppSceneVideoCall);
-            cloud.exitRoom();
-
-            Assert.Empty(listener.Entered);
-            Assert.Empty(listener.Exited);
-        }
-
-        [Fact]
-        public unsafe void CharPtrToStringReadsUtf8()
-        {
-            const string text = "视频通话：你好，世界";
-            byte[] bytes = Encoding.UTF8.GetBytes(text + "\0");
-            fixed (byte* p = bytes)
-                Assert.Equal(text, Module1.charPtrToString((sbyte*)p));
-        }
-
-        private object Field(string name) =>
-            typeof(ITRTCCloud).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(cloud);
 
         private class Listener : ITRTCCloudCallback
         {

@@ -19,6 +19,7 @@ namespace ManageLiteAV {
         }
 
         private void Initialize() { 
+            Module1.s_hDbgHelp = m_hDbgHelp;
         }
 
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {

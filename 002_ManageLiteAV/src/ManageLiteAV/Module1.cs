@@ -1,4 +1,5 @@
 using System;
+using System.IO;
 using System.Runtime.InteropServices;
 using System.Text;
 
@@ -8,11 +9,25 @@ using System.Text;
 /// </summary>
 internal delegate int LPTOP_LEVEL_EXCEPTION_FILTER(IntPtr exceptionInfo);
 
+/// <summary>MiniDumpWriteDump of dbghelp, called through its address in the loaded library.</summary>
+[UnmanagedFunctionPointer(CallingConvention.StdCall)]
+internal delegate bool MiniDumpWriteDumpProc(IntPtr process, uint processId, SafeHandle file, int dumpType,
+    ref MINIDUMP_EXCEPTION_INFORMATION exceptionParam, IntPtr userStreamParam, IntPtr callbackParam);
+
+/// <summary>The thread and EXCEPTION_POINTERS of the exception a dump is written for (dbghelp packs it to 4).</summary>
+[StructLayout(LayoutKind.Sequential, Pack = 4)]
+internal struct MINIDUMP_EXCEPTION_INFORMATION
+{
+    public uint ThreadId;
+    public IntPtr ExceptionPointers;
+    public int ClientPointers;
+}
+
 /// <summary>
 /// Module-level helpers of ManageLiteAV: string conversion, the system imports CrashDump uses and
 /// the exception_ptr helpers.
 /// </summary>
-public static unsafe class Module1
+internal static unsafe class Module1
 {
     /// <summary>
     /// Reads a NUL-terminated UTF-8 string from native memory; a null pointer gives null.
@@ -32,6 +47,21 @@ public static unsafe class Module1
 
     [DllImport("kernel32", EntryPoint = "SetUnhandledExceptionFilter")]
     private static extern IntPtr kernel32_SetUnhandledExceptionFilter(LPTOP_LEVEL_EXCEPTION_FILTER filter);
+
+    [DllImport("kernel32", CharSet = CharSet.Ansi, BestFitMapping = false)]
+    private static extern IntPtr GetProcAddress(IntPtr module, string procName);
+
+    [DllImport("kernel32")]
+    private static extern IntPtr GetCurrentProcess();
+
+    [DllImport("kernel32")]
+    private static extern uint GetCurrentProcessId();
+
+    [DllImport("kernel32")]
+    private static extern uint GetCurrentThreadId();
+
+    /// <summary>The dbghelp library CrashDump loaded, which the filter writes dumps with.</summary>
+    internal static IntPtr s_hDbgHelp;
 
     /// <summary>The filter last installed; native code keeps only its address, so it is held here.</summary>
     private static LPTOP_LEVEL_EXCEPTION_FILTER s_exceptionFilter;
@@ -60,11 +90,23 @@ public static unsafe class Module1
     }
 
     /// <summary>
-    /// The process-wide filter CrashDump installs. It returns 0 (EXCEPTION_CONTINUE_SEARCH), so
-    /// the system's own handling of the crash goes on.
+    /// The process-wide filter CrashDump installs. It writes a minidump of the current process
+    /// and thread, with the exception pointers it receives, into a file beside this assembly by
+    /// MiniDumpWriteDump of the loaded dbghelp library; then it returns 0
+    /// (EXCEPTION_CONTINUE_SEARCH), so the system's own handling of the crash goes on.
     /// </summary>
     internal static int __Global__CIAAOIFKONA(IntPtr exceptionInfo)
     {
+        IntPtr writeDump = s_hDbgHelp == IntPtr.Zero ? IntPtr.Zero : GetProcAddress(s_hDbgHelp, "MiniDumpWriteDump");
+        if (writeDump != IntPtr.Zero)
+        {
+            string dumpPath = Path.Combine(Path.GetDirectoryName(typeof(Module1).Assembly.Location),
+                "crash_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".dmp");
+            var exceptionParam = new MINIDUMP_EXCEPTION_INFORMATION { ThreadId = GetCurrentThreadId(), ExceptionPointers = exceptionInfo };
+            using (FileStream file = File.Create(dumpPath))
+                Marshal.GetDelegateForFunctionPointer<MiniDumpWriteDumpProc>(writeDump)(GetCurrentProcess(), GetCurrentProcessId(),
+                    file.SafeFileHandle, 0 /* MiniDumpNormal */, ref exceptionParam, IntPtr.Zero, IntPtr.Zero);
+        }
         return 0;
     }
 
