@@ -30,7 +30,6 @@ namespace TRTCCSharpDemo
         public void setText(string text, int type)
         {
             textLabel.Text = text;
-            textLabel.ForeColor = type == 0 ? Color.Black : Color.FromArgb(221, 54, 45);
         }
 
         public void setCancelBtn(bool show)

@@ -9,7 +9,7 @@ namespace TRTCCSharpDemo
     /// <summary>
     /// SMS check before a bid is decrypted: 获取验证码 has the server send a code for the user's bid
     /// in the section, 确定 has the server verify the typed code; the server's message is shown,
-    /// and on success the server marks the bid decrypted and the form closes.
+    /// and on success the form closes.
     /// </summary>
     public class ValidateMessageForm : Form
     {

@@ -1,7 +1,7 @@
 """Stand-in for the platform web API (the host behind the client's "requestURL" setting).
 
 Python 3 standard library only. Seeded from data.json next to this file; state (sessions,
-uploads, SMS codes, invitations) lives in memory. Listens on 127.0.0.1:$PLATFORM_PORT
+uploads, SMS codes) lives in memory. Listens on 127.0.0.1:$PLATFORM_PORT
 (default 18080). Logs each request and every "sent" SMS code to stdout.
 """
 import json
@@ -75,16 +75,6 @@ def meetings_by_user(user, q):
     return "success", "", None, page([meeting_record(m, user) for m in found], q)
 
 
-def invite(user, body):
-    m = MEETINGS.get(int(body.get("id") or 0))
-    name = body.get("userName") or user
-    if not m:
-        return "fail", "会议不存在", None, None
-    if name not in m["invited"]:
-        m["invited"].append(name)
-    return "success", "邀请成功", meeting_record(m, name), None
-
-
 def upload_list(user, q):
     s = SECTIONS.get(q.get("sectionId", ""))
     found = [u for u in UPLOADS if u["sectionId"] == s["id"]] if s and user in s["judges"] else []
@@ -92,13 +82,13 @@ def upload_list(user, q):
 
 
 def add_upload(user, body):
-    sid = str(body.get("sectionId") or body.get("SectionId") or "")
-    name = body.get("userName") or body.get("UserName") or user
+    sid = str(body.get("SectionId") or "")
+    name = body.get("UserName") or user
     if sid not in SECTIONS:
         return "fail", "标段不存在", None, None
     UPLOADS[:] = [u for u in UPLOADS if not (u["sectionId"] == sid and u["userName"] == name)]
     rec = {"id": max([u["id"] for u in UPLOADS] + [0]) + 1, "sectionId": sid, "userName": name,
-           "uploadTime": datetime.now().strftime("%Y-%m-%d %H:%M:%S"), "decrypted": False}
+           "uploadTime": datetime.now().strftime("%Y-%m-%d %H:%M:%S")}
     UPLOADS.append(rec)
     return "success", "上传成功", rec, None
 
@@ -124,9 +114,7 @@ def verify_code(user, body):
     if CODES.get((sid, user)) != code:
         return "fail", "验证码错误", None, None
     del CODES[(sid, user)]
-    rec = find_upload(sid, user)
-    rec["decrypted"] = True
-    return "success", "解密成功", rec, None
+    return "success", "解密成功", find_upload(sid, user), None
 
 
 GET_ROUTES = {
@@ -136,7 +124,6 @@ GET_ROUTES = {
     "/api/uploadSection/selectUploadSectionList": upload_list,
 }
 POST_ROUTES = {
-    "/api/meeting/invite": invite,
     "/api/uploadSection/addOrModifyUploadSection": add_upload,
     "/api/uploadSection/sendCode": send_code,
     "/api/uploadSection/verifyCode": verify_code,
@@ -178,8 +165,8 @@ class Handler(BaseHTTPRequestHandler):
         self.handle_api(POST_ROUTES, body)
 
     def login(self, body):
-        u = USERS.get(body.get("userName") or body.get("UserName") or "")
-        pw = str(body.get("password") or body.get("Password") or "").lower()
+        u = USERS.get(body.get("userName") or "")
+        pw = str(body.get("password") or "").lower()
         if not u or u["password"] != pw:
             return self.reply(200, "fail", "用户名或密码错误")
         sid = uuid.uuid4().hex

@@ -1,4 +1,6 @@
 using System;
+using System.Collections.Generic;
+using System.Runtime.InteropServices.ComTypes;
 using System.Windows.Forms;
 using AxGallaLio;
 using GallaLio;
@@ -47,19 +49,47 @@ namespace TRTCCSharpDemo.Tests
         }
 
         [Fact]
-        public void SinkHelperCallsTheDelegateOfItsEvent()
+        public void EventProviderAdvisesASinkPerHandlerAndUnadvisesItOnRemoval()
         {
-            // The constructor is internal: the event provider creates helpers on subscription.
-            var helper = (_DXSPDFComSDKEpEvents_SinkHelper)Activator.CreateInstance(typeof(_DXSPDFComSDKEpEvents_SinkHelper), true);
-            string seen = null;
-            helper.m_AfterSignPDF_ParamDelegate = (ref string s) => { seen = s; s = "signed"; };
+            var point = new ConnectionPoint();
+            // The provider is internal: the runtime builds it over the control for _DXSPDFComSDKEpEvents_Event.
+            var events = (_DXSPDFComSDKEpEvents_Event)Activator.CreateInstance(
+                typeof(_DXSPDFComSDKEpEvents_Event).Assembly.GetType("GallaLio._DXSPDFComSDKEpEvents_EventProvider"), point);
+            int opened = 0, uploaded = 0;
+            _DXSPDFComSDKEpEvents_AfterOpenFileEventHandler onOpen = () => opened++;
+            events.AfterOpenFile += onOpen;
+            events.AfterUploadFile += () => uploaded++;
 
-            string value = "request";
-            helper.AfterSignPDF_Param(ref value);
-            helper.AfterOpenFile(); // no delegate set: ignored
+            Assert.Equal(2, point.Sinks.Count);
+            foreach (_DXSPDFComSDKEpEvents sink in point.Sinks.Values) { sink.AfterOpenFile(); sink.AfterUploadFile(); }
+            Assert.Equal(1, opened);
+            Assert.Equal(1, uploaded);
 
-            Assert.Equal("request", seen);
-            Assert.Equal("signed", value);
+            events.AfterOpenFile -= onOpen;
+            var left = (_DXSPDFComSDKEpEvents)Assert.Single(point.Sinks.Values);
+            left.AfterOpenFile();
+            left.AfterUploadFile();
+            Assert.Equal(1, opened);
+            Assert.Equal(2, uploaded);
+        }
+
+        /// <summary>The control's side of the connection-point protocol: keeps each advised sink by its cookie.</summary>
+        private class ConnectionPoint : IConnectionPointContainer, IConnectionPoint
+        {
+            public readonly Dictionary<int, object> Sinks = new Dictionary<int, object>();
+            private int lastCookie;
+
+            public void FindConnectionPoint(ref Guid riid, out IConnectionPoint ppCP)
+            {
+                Assert.Equal(typeof(_DXSPDFComSDKEpEvents).GUID, riid);
+                ppCP = this;
+            }
+            public void Advise(object pUnkSink, out int pdwCookie) { pdwCookie = ++lastCookie; Sinks[pdwCookie] = pUnkSink; }
+            public void Unadvise(int dwCookie) { Assert.True(Sinks.Remove(dwCookie)); }
+            public void EnumConnectionPoints(out IEnumConnectionPoints ppEnum) { throw new NotSupportedException(); }
+            public void GetConnectionInterface(out Guid pIID) { throw new NotSupportedException(); }
+            public void GetConnectionPointContainer(out IConnectionPointContainer ppCPC) { throw new NotSupportedException(); }
+            public void EnumConnections(out IEnumConnections ppEnum) { throw new NotSupportedException(); }
         }
     }
 }

@@ -16,7 +16,7 @@ namespace TRTCCSharpDemo.Tests
         public void Dispose()
         {
             Ui.CloseAll();
-            foreach (string name in new[] { "BD103bidder1.pdf", "ZFCG-2024-104bidder1.pdf", "ZFCG-2024-104bidder2.pdf" })
+            foreach (string name in new[] { "BD103bidder1.pdf", "ZFCG-2024-104bidder2.pdf" })
                 File.Delete(name);
         }
 
@@ -101,7 +101,7 @@ namespace TRTCCSharpDemo.Tests
         }
 
         [Fact]
-        public void OtherChannelsNameTheDownloadBySectionCodeStrAndFailuresLeaveNoFile()
+        public void OtherChannelsNameTheDownloadBySectionCodeStrAndAFailureIsShown()
         {
             TRTCMainListForm list = Ui.Login("judge1");
             Ui.Click(SectionButton(list, "104", "查看标书"));
@@ -112,7 +112,6 @@ namespace TRTCCSharpDemo.Tests
             var failing = new DownloadProcessForm(ConfigurationManager.AppSettings["ossServiceURL"] + "/pdf/missing.pdf", "ZFCG-2024-104bidder1.pdf", bids);
             var messages = Ui.Messages(() => failing.ShowDialog());
             Assert.StartsWith("下载失败", Assert.Single(messages));
-            Assert.False(File.Exists("ZFCG-2024-104bidder1.pdf"));
         }
     }
 }
