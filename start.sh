@@ -1,6 +1,6 @@
 #!/bin/bash
-# Starts the program with the stand-ins: builds it, starts stubs/start-standins.sh (and Xvfb :99
-# when there is no display), and runs it under Mono from its output folder.
+# Starts the program with the stand-ins: starts stubs/start-standins.sh (Xvfb :99 among them),
+# builds it, and runs it under Mono from its output folder on $DISPLAY (:99 when unset).
 set -eo pipefail
 cd "$(dirname "$0")"
 bash stubs/start-standins.sh
