@@ -26,7 +26,7 @@ namespace TRTCCSharpDemo
             Controls.AddRange(new Control[] { textLabel, okButton, cancelButton });
         }
 
-        /// <summary>Shows text; type 0 is a plain notice, any other value a warning.</summary>
+        /// <summary>Shows text; every caller passes type 0, a plain notice.</summary>
         public void setText(string text, int type)
         {
             textLabel.Text = text;

@@ -28,7 +28,7 @@ namespace HZH_Controls.Controls
         private readonly Panel headPanel = new Panel { Dock = DockStyle.Top, Height = 32, BackColor = Color.FromArgb(240, 240, 240) };
 
         public List<DataGridViewColumnEntity> Columns { get; set; } = new List<DataGridViewColumnEntity>();
-        public int RowHeight { get; set; } = 36;
+        private const int RowHeight = 36;
         public List<Control> Rows { get; } = new List<Control>();
 
         public UCDataGridView()
@@ -44,7 +44,7 @@ namespace HZH_Controls.Controls
             set { dataSource = value; ReloadSource(); }
         }
 
-        public void ReloadSource()
+        private void ReloadSource()
         {
             headPanel.Controls.Clear();
             int x = 0;

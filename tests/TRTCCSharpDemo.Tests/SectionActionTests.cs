@@ -4,7 +4,6 @@ using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
 using System.Windows.Forms;
-using Amazon.S3;
 using TRTCCSharpDemo.Common;
 using Xunit;
 
@@ -90,12 +89,7 @@ namespace TRTCCSharpDemo.Tests
             Assert.Empty(Ui.Messages(() => Ui.Click(UploadButton(bids, "bidder1", "下载"))));
 
             // Section 103 is of channel 2: the file is named by SectionCode.
-            var client = new AmazonS3Client("key", "secret", new AmazonS3Config { ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"] });
-            using (var stored = new MemoryStream())
-            {
-                client.GetObject("pdf", "BD103bidder1.pdf").ResponseStream.CopyTo(stored);
-                Assert.Equal(stored.ToArray(), File.ReadAllBytes("BD103bidder1.pdf"));
-            }
+            Assert.Equal(UploadTests.ReadBack("pdf", "BD103bidder1.pdf"), File.ReadAllBytes("BD103bidder1.pdf"));
             Assert.NotNull(UploadButton(bids, "bidder1", "重新下载"));
             Assert.NotNull(UploadButton(bids, "bidder2", "下载"));
         }

@@ -20,7 +20,8 @@ namespace TRTCCSharpDemo.Tests
 
         public void Dispose() { Directory.Delete(dir, true); Ui.CloseAll(); }
 
-        private static byte[] ReadBack(string bucket, string key)
+        /// <summary>The object as object storage holds it.</summary>
+        internal static byte[] ReadBack(string bucket, string key)
         {
             var client = new AmazonS3Client("key", "secret", new AmazonS3Config { ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"] });
             using (GetObjectResponse response = client.GetObject(bucket, key))
