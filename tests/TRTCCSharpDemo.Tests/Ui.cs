@@ -14,12 +14,15 @@ namespace TRTCCSharpDemo.Tests
         public static List<string> Messages(Action action)
         {
             var seen = new List<string>();
+            // A closed form can stay visible until its modal loop ends: each one is read once.
+            var read = new HashSet<MessageForm>();
             var timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
                 foreach (MessageForm m in Application.OpenForms.OfType<MessageForm>().Where(f => f.Visible).ToList())
                 {
-                    seen.Add(m.MessageText);
+                    if (read.Add(m))
+                        seen.Add(m.MessageText);
                     m.Close();
                 }
             };
