@@ -13,7 +13,7 @@ namespace ManageLiteAV {
 			CoreDllPath = CoreDllPath + @"/liteavsdk/core/win32/dbghelp.dll";
             m_hDbgHelp = Module1.LoadLibrary(CoreDllPath);
             Initialize();
-            // The previous filter returned here is kept so it can be referred to later; the new
+            // The previous filter returned here is kept so Dispose can put it back; the new
             // filter replaces it process-wide.
             m_oldExceptionFilter = (void*)Module1.SetUnhandledExceptionFilter(new LPTOP_LEVEL_EXCEPTION_FILTER(Module1.__Global__CIAAOIFKONA));
         }
@@ -22,7 +22,13 @@ namespace ManageLiteAV {
             Module1.s_hDbgHelp = m_hDbgHelp;
         }
 
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+        /// <summary>
+        /// Puts the previous exception filter back and frees the debug-help library.
+        /// </summary>
+        protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
+            Module1.s_hDbgHelp = IntPtr.Zero;
+            Module1.RestoreUnhandledExceptionFilter((IntPtr)m_oldExceptionFilter, m_hDbgHelp);
+            m_hDbgHelp = IntPtr.Zero;
         }
 
         /// <summary>

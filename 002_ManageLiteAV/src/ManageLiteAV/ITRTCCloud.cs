@@ -248,19 +248,22 @@ namespace ManageLiteAV
         /// </summary>
         private void onExitRoom (int reason)
         {
-            if (m_video_frame_cache != null)
+            // Each cache is read once, so teardown setting the field to null cannot reach the lock.
+            Dictionary<string, TRTCVideoFrame> video_cache = m_video_frame_cache;
+            if (video_cache != null)
             {
-                lock (m_video_frame_cache)
+                lock (video_cache)
                 {
-                    m_video_frame_cache.Clear ();
+                    video_cache.Clear ();
                 }
             }
 
-            if (m_audio_frame_cache != null)
+            Dictionary<string, TRTCAudioFrame> audio_cache = m_audio_frame_cache;
+            if (audio_cache != null)
             {
-                lock (m_audio_frame_cache)
+                lock (audio_cache)
                 {
-                    m_audio_frame_cache.Clear ();
+                    audio_cache.Clear ();
                 }
             }
 
@@ -383,20 +386,23 @@ namespace ManageLiteAV
         unsafe private void onRemoteUserLeaveRoom (SByte* userId, int reason)
         {
             string c_userId = Module1.charPtrToString (userId);
-            if (m_video_frame_cache != null)
+            // Each cache is read once, so teardown setting the field to null cannot reach the lock.
+            Dictionary<string, TRTCVideoFrame> video_cache = m_video_frame_cache;
+            if (video_cache != null)
             {
-                lock (m_video_frame_cache)
+                lock (video_cache)
                 {
-                    m_video_frame_cache.Remove (c_userId + TRTCVideoStreamType.TRTCVideoStreamTypeBig.ToString ());
-                    m_video_frame_cache.Remove (c_userId + TRTCVideoStreamType.TRTCVideoStreamTypeSub.ToString ());
+                    video_cache.Remove (c_userId + TRTCVideoStreamType.TRTCVideoStreamTypeBig.ToString ());
+                    video_cache.Remove (c_userId + TRTCVideoStreamType.TRTCVideoStreamTypeSub.ToString ());
                 }
             }
 
-            if (m_audio_frame_cache != null)
+            Dictionary<string, TRTCAudioFrame> audio_cache = m_audio_frame_cache;
+            if (audio_cache != null)
             {
-                lock (m_audio_frame_cache)
+                lock (audio_cache)
                 {
-                    m_audio_frame_cache.Remove (c_userId);
+                    audio_cache.Remove (c_userId);
                 }
             }
 
@@ -767,7 +773,7 @@ namespace ManageLiteAV
         unsafe private void onSpeedTest(global::TRTCSpeedTestResult* currentResult, UInt32 finishedCount, UInt32 totalCount)
         {
             List<ITRTCCloudCallback> callbacks = copyTRTCCallbackList ();
-            if (callbacks != null && m_callbacks.Count != 0)
+            if (callbacks != null && callbacks.Count != 0)
             {
                 TRTCSpeedTestResult speedResult = new TRTCSpeedTestResult();
                 speedResult.downLostRate = ((float*)((IntPtr)currentResult + 12))[0];
@@ -1148,12 +1154,15 @@ namespace ManageLiteAV
         {
             ITRTCVideoRenderCallback callback;
             bool has_found = false;
-            // This locks the render-listener dictionary itself. That means it must still be
-            // non-null here; after teardown it is set to null.
-            lock (m_videoRenderCallbacks)
+            // The render-listener dictionary is read once: teardown sets the field to null, and a
+            // frame that arrives after it finds no listener.
+            Dictionary<string, ITRTCVideoRenderCallback> renderCallbacks = m_videoRenderCallbacks;
+            if (renderCallbacks == null)
+                return;
+            lock (renderCallbacks)
             {
                 string c_userId = Module1.charPtrToString(userId);
-                has_found = m_videoRenderCallbacks.TryGetValue(c_userId, out callback);
+                has_found = renderCallbacks.TryGetValue(c_userId, out callback);
             }
             if (has_found && callback != null)
             {
@@ -1163,14 +1172,17 @@ namespace ManageLiteAV
                 // keys removed in onRemoteUserLeaveRoom, or those entries are never dropped.
                 string frame_Key = Module1.charPtrToString(userId) + streamType.ToString();
 
-                if (m_video_frame_cache != null)
+                // The cache is read once, so teardown setting the field to null between the check
+                // and the lock cannot reach the lock.
+                Dictionary<string, TRTCVideoFrame> frame_cache = m_video_frame_cache;
+                if (frame_cache != null)
                 {
-                    lock (m_video_frame_cache)
+                    lock (frame_cache)
                     {
                         // The same TRTCVideoFrame object and byte array are reused for every frame
                         // of this user and stream. A listener that keeps the data past its own
                         // callback must copy it, because the next frame overwrites it in place.
-                        if (m_video_frame_cache.TryGetValue(frame_Key, out video_frame))
+                        if (frame_cache.TryGetValue(frame_Key, out video_frame))
                         {
                             // The buffer is reused only when width, height and length all match
                             // the incoming frame. Any change, such as a resolution switch,
@@ -1194,10 +1206,13 @@ namespace ManageLiteAV
                             video_frame.height = (UInt32)(*((int*)frame + 6));
                             video_frame.length = (UInt32)(*((int*)frame + 4));
                             video_frame.data = new Byte[*((int*)frame + 4)];
-                            m_video_frame_cache.Add(frame_Key, video_frame);
+                            frame_cache.Add(frame_Key, video_frame);
                         }
                     }
                 }
+                // After teardown there is no cache, so no frame to fill: this frame is dropped.
+                if (video_frame == null)
+                    return;
 
                 // The data pointer is read as a 32-bit int, so this reading assumes pointers are 4
                 // bytes wide. The copy length is the native length slot, and it always fits the
@@ -1231,13 +1246,14 @@ namespace ManageLiteAV
                 // share a buffer with these streams.
                 string frame_Key = "local";
 
-                if (m_audio_frame_cache != null)
+                Dictionary<string, TRTCAudioFrame> frame_cache = m_audio_frame_cache;
+                if (frame_cache != null)
                 {
-                    lock (m_audio_frame_cache)
+                    lock (frame_cache)
                     {
                         // As with video, the array is reused until channel count, length or sample
                         // rate changes. The listener receives the same object each time.
-                        if (m_audio_frame_cache.TryGetValue(frame_Key, out audio_frame))
+                        if (frame_cache.TryGetValue(frame_Key, out audio_frame))
                         {
                             if (audio_frame.data != null && audio_frame.channel == *((int*)frame + 4) && audio_frame.length == *((int*)frame + 2) && audio_frame.sampleRate == *((int*)frame + 3))
                             {
@@ -1258,10 +1274,13 @@ namespace ManageLiteAV
                             audio_frame.length = (UInt32)(*((int*)frame + 2));
                             audio_frame.sampleRate = (UInt32)(*((int*)frame + 3));
                             audio_frame.data = new Byte[*((int*)frame + 2)];
-                            m_audio_frame_cache.Add(frame_Key, audio_frame);
+                            frame_cache.Add(frame_Key, audio_frame);
                         }
                     }
                 }
+                // After teardown there is no cache, so no frame to fill: this frame is dropped.
+                if (audio_frame == null)
+                    return;
 
                 IntPtr px = new IntPtr(*((int*)frame + 1));
                 Marshal.Copy(px, audio_frame.data, 0, *((int*)frame + 2));
@@ -1283,11 +1302,12 @@ namespace ManageLiteAV
                 TRTCAudioFrame audio_frame = null;
                 string frame_Key = Module1.charPtrToString(userId);
 
-                if (m_audio_frame_cache != null)
+                Dictionary<string, TRTCAudioFrame> frame_cache = m_audio_frame_cache;
+                if (frame_cache != null)
                 {
-                    lock (m_audio_frame_cache)
+                    lock (frame_cache)
                     {
-                        if (m_audio_frame_cache.TryGetValue(frame_Key, out audio_frame))
+                        if (frame_cache.TryGetValue(frame_Key, out audio_frame))
                         {
                             if (audio_frame.data != null && audio_frame.channel == *((int*)frame + 4) && audio_frame.length == *((int*)frame + 2) && audio_frame.sampleRate == *((int*)frame + 3))
                             {
@@ -1308,10 +1328,13 @@ namespace ManageLiteAV
                             audio_frame.length = (UInt32)(*((int*)frame + 2));
                             audio_frame.sampleRate = (UInt32)(*((int*)frame + 3));
                             audio_frame.data = new Byte[*((int*)frame + 2)];
-                            m_audio_frame_cache.Add(frame_Key, audio_frame);
+                            frame_cache.Add(frame_Key, audio_frame);
                         }
                     }
                 }
+                // After teardown there is no cache, so no frame to fill: this frame is dropped.
+                if (audio_frame == null)
+                    return;
 
                 IntPtr px = new IntPtr(*((int*)frame + 1));
                 Marshal.Copy(px, audio_frame.data, 0, *((int*)frame + 2));
@@ -1332,11 +1355,12 @@ namespace ManageLiteAV
                 TRTCAudioFrame audio_frame = null;
                 string frame_Key = "mix";
 
-                if (m_audio_frame_cache != null)
+                Dictionary<string, TRTCAudioFrame> frame_cache = m_audio_frame_cache;
+                if (frame_cache != null)
                 {
-                    lock (m_audio_frame_cache)
+                    lock (frame_cache)
                     {
-                        if (m_audio_frame_cache.TryGetValue(frame_Key, out audio_frame))
+                        if (frame_cache.TryGetValue(frame_Key, out audio_frame))
                         {
                             if (audio_frame.data != null && audio_frame.channel == *((int*)frame + 4) && audio_frame.length == *((int*)frame + 2) && audio_frame.sampleRate == *((int*)frame + 3))
                             {
@@ -1357,10 +1381,13 @@ namespace ManageLiteAV
                             audio_frame.length = (UInt32)(*((int*)frame + 2));
                             audio_frame.sampleRate = (UInt32)(*((int*)frame + 3));
                             audio_frame.data = new Byte[*((int*)frame + 2)];
-                            m_audio_frame_cache.Add(frame_Key, audio_frame);
+                            frame_cache.Add(frame_Key, audio_frame);
                         }
                     }
                 }
+                // After teardown there is no cache, so no frame to fill: this frame is dropped.
+                if (audio_frame == null)
+                    return;
 
                 IntPtr px = new IntPtr(*((int*)frame + 1));
                 Marshal.Copy(px, audio_frame.data, 0, *((int*)frame + 2));

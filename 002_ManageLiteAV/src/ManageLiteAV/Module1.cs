@@ -48,6 +48,12 @@ internal static unsafe class Module1
     [DllImport("kernel32", EntryPoint = "SetUnhandledExceptionFilter")]
     private static extern IntPtr kernel32_SetUnhandledExceptionFilter(LPTOP_LEVEL_EXCEPTION_FILTER filter);
 
+    [DllImport("kernel32", EntryPoint = "SetUnhandledExceptionFilter")]
+    private static extern IntPtr kernel32_RestoreUnhandledExceptionFilter(IntPtr filter);
+
+    [DllImport("kernel32", EntryPoint = "FreeLibrary")]
+    private static extern bool kernel32_FreeLibrary(IntPtr module);
+
     [DllImport("kernel32", CharSet = CharSet.Ansi, BestFitMapping = false)]
     private static extern IntPtr GetProcAddress(IntPtr module, string procName);
 
@@ -87,6 +93,23 @@ internal static unsafe class Module1
         try { return kernel32_SetUnhandledExceptionFilter(filter); }
         catch (DllNotFoundException) { return IntPtr.Zero; }
         catch (EntryPointNotFoundException) { return IntPtr.Zero; }
+    }
+
+    /// <summary>
+    /// Puts back the filter that SetUnhandledExceptionFilter returned and frees the library
+    /// LoadLibrary loaded (IntPtr.Zero: none). Where kernel32 does not exist (Linux) neither was
+    /// installed or loaded, and nothing is done.
+    /// </summary>
+    internal static void RestoreUnhandledExceptionFilter(IntPtr previous, IntPtr module)
+    {
+        try
+        {
+            kernel32_RestoreUnhandledExceptionFilter(previous);
+            if (module != IntPtr.Zero)
+                kernel32_FreeLibrary(module);
+        }
+        catch (DllNotFoundException) { }
+        catch (EntryPointNotFoundException) { }
     }
 
     /// <summary>
