@@ -50,7 +50,7 @@ namespace TRTCCSharpDemo
         {
             // The box is modal, so the handler that called this method continues only after the
             // box is closed.
-            MessageForm m = new MessageForm();
+            using MessageForm m = new MessageForm();
             m.setText(text, 0);
             m.setCancelBtn(false);
             m.StartPosition = FormStartPosition.CenterParent;
@@ -82,10 +82,9 @@ namespace TRTCCSharpDemo
                     Newtonsoft.Json.JsonConvert.PopulateObject(resultData, dataPageMenu);
                     Common.PageInfo<Common.Section> SectionTable = dataPageMenu.PageInfo;
                     var SectionList = dataPageMenu.PageInfo.List;
-                    // Only the first entry is examined. An empty list throws here, and the catch
-                    // below shows that exception's message. An empty SubjectName counts as no
-                    // meeting.
-                    if (!string.IsNullOrEmpty(SectionList[0].SubjectName))
+                    // Only the first entry is examined. An empty list or an empty SubjectName
+                    // counts as no meeting.
+                    if (SectionList.Count > 0 && !string.IsNullOrEmpty(SectionList[0].SubjectName))
                     {
                         // MeetingStatus "1" means the meeting is running and MeetingApplyStatus
                         // "1" means the user is invited. Each failed check shows its own notice

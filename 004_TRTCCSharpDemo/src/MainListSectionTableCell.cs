@@ -46,7 +46,7 @@ namespace TRTCCSharpDemo
         public void ShowMessage(string text)
         {
             // The box is modal, so the calling handler resumes only once the user closes it.
-            MessageForm m = new MessageForm();
+            using MessageForm m = new MessageForm();
             m.setText(text, 0);
             m.setCancelBtn(false);
             m.StartPosition = FormStartPosition.CenterParent;
@@ -87,9 +87,8 @@ namespace TRTCCSharpDemo
                     Newtonsoft.Json.JsonConvert.PopulateObject(resultData, dataPageMenu);
                     Common.PageInfo<Common.Section> SectionTable = dataPageMenu.PageInfo;
                     var SectionList = dataPageMenu.PageInfo.List;
-                    // A null list is treated as no meeting. An empty list still throws at index 0,
-                    // and the catch shows that exception's message.
-                    if (SectionList!=null && !string.IsNullOrEmpty(SectionList[0].SubjectName))
+                    // A null or empty list is treated as no meeting.
+                    if (SectionList!=null && SectionList.Count > 0 && !string.IsNullOrEmpty(SectionList[0].SubjectName))
                     {
                         // MeetingStatus "1" means running and MeetingApplyStatus "1" means
                         // invited. Each failure shows its own notice and returns.

@@ -37,7 +37,7 @@ namespace TRTCCSharpDemo
         /// </summary>
         public void ShowMessage(string text)
         {
-            MessageForm messageForm = new MessageForm();
+            using MessageForm messageForm = new MessageForm();
             messageForm.setText(text, 0);
             messageForm.setCancelBtn(false);
             messageForm.StartPosition = FormStartPosition.CenterParent;

@@ -3,8 +3,9 @@
  * decompression, a fixed user agent and referer, and a cache-bypassing policy. To get a response
  * it first tries a custom proxy, then the system default proxy with default credentials, and
  * finally a freshly built request. SubmitWebRequest turns network failures into null so that the
- * next route is tried, while HTTP status errors propagate at once. A static helper turns partial
- * addresses into absolute http URLs.
+ * next route is tried, while HTTP status errors propagate at once. A request that carries a body
+ * (an upload) is sent once as it is, since no fresh request would have that body. A static helper
+ * turns partial addresses into absolute http URLs.
  */
 using System;
 using System.Net;
@@ -79,8 +80,14 @@ namespace TRTCCSharpDemo
             // Kept so the last fallback can build a brand-new request for the same address.
             Uri originalUri = request.RequestUri;
 
+            // WebClient has already written an upload's body into this request, which sent it: it
+            // can take no other proxy, and a fresh request would go out without the body.
+            if (!string.Equals(request.Method, "GET", StringComparison.OrdinalIgnoreCase))
+                return request.GetResponse();
+
             // A null result from SubmitWebRequest means a network failure, and the next route is
-            // tried with the same request object.
+            // tried with a fresh request, since the failed one was submitted and takes no other
+            // proxy.
             if (CustomWebProxy != null)
             {
                 request.Proxy = CustomWebProxy;
@@ -90,7 +97,7 @@ namespace TRTCCSharpDemo
                 {
                     return result;
                 }
-
+                request = GetWebRequest(originalUri);
             }
             if (WebRequest.DefaultWebProxy != null)
             {
@@ -106,7 +113,7 @@ namespace TRTCCSharpDemo
                 }
             }
 
-            // Built anew through GetWebRequest so it carries the same headers; it is called
+            // A GET built anew through GetWebRequest so it carries the same headers; it is called
             // directly, so any WebException from this last attempt reaches the caller.
             return GetWebRequest(originalUri).GetResponse();
         }

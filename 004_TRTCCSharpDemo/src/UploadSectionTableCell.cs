@@ -35,7 +35,7 @@ namespace TRTCCSharpDemo
 
         public void ShowMessage(string text)
         {
-            MessageForm messageForm = new MessageForm();
+            using MessageForm messageForm = new MessageForm();
             messageForm.setText(text, 0);
             messageForm.setCancelBtn(false);
             messageForm.StartPosition = FormStartPosition.CenterParent;
@@ -78,7 +78,7 @@ namespace TRTCCSharpDemo
                     // directory; this is the same name the download button passes on.
                     if (File.Exists(pdfname))
                     {
-                        TRTCUploadForm trtcForm = new TRTCUploadForm(pdfname);
+                        using TRTCUploadForm trtcForm = new TRTCUploadForm(pdfname);
                         trtcForm.ShowDialog();
                     }
                     else
@@ -135,7 +135,7 @@ namespace TRTCCSharpDemo
                     // The client targets a custom service endpoint instead of an AWS region.
                     AmazonS3Config config = new AmazonS3Config();
                     config.ServiceURL = "https://oss.verycloud.cn";
-                    AmazonS3Client s3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", config);
+                    using AmazonS3Client s3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", config);
                     // The object key is the same name that is checked locally, so the remote
                     // object must be stored under exactly that name.
                     GetPreSignedUrlRequest requestPre = new GetPreSignedUrlRequest()
@@ -151,7 +151,7 @@ namespace TRTCCSharpDemo
                     // the catch; the form is passed to the download dialog together with the URL
                     // and the file name.
                     UploadSectionListForm uploadFrom = (UploadSectionListForm)this.FindForm();
-                    DownloadProcessForm down = new DownloadProcessForm(url, pdfname, uploadFrom);
+                    using DownloadProcessForm down = new DownloadProcessForm(url, pdfname, uploadFrom);
                     down.ShowDialog();
                 }
                 catch (Exception ex)
