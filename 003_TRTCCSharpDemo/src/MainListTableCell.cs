@@ -30,7 +30,7 @@ namespace TRTCCSharpDemo
         /// </summary>
         public void ShowMessage(string text)
         {
-            MessageForm dlg = new MessageForm();
+            using MessageForm dlg = new MessageForm();
             dlg.setText(text, 0);
             dlg.setCancelBtn(false);
             dlg.StartPosition = FormStartPosition.CenterParent;

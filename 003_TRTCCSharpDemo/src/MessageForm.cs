@@ -43,7 +43,7 @@ namespace TRTCCSharpDemo
         /// <summary>Shows text modally with only the 确定 button, as the list cells do.</summary>
         public static void ShowText(string text)
         {
-            MessageForm dlg = new MessageForm();
+            using MessageForm dlg = new MessageForm();
             dlg.setText(text, 0);
             dlg.setCancelBtn(false);
             dlg.StartPosition = FormStartPosition.CenterParent;

@@ -3,8 +3,9 @@
  * decompression, a reload cache policy, and fixed User-Agent and Referer headers built from the
  * assembly and OS versions. A response is fetched by trying a custom proxy, then the system
  * default proxy, and finally a fresh request for the same URI. A protocol error on a proxied
- * attempt is rethrown at once, while other network errors fall through to the next route. A static
- * helper also turns a partial address into an absolute http or https URI.
+ * attempt is rethrown at once, while other network errors fall through to the next route. A
+ * request that carries a body (an upload) is sent once as it is, since no fresh request would have
+ * that body. A static helper also turns a partial address into an absolute http or https URI.
  */
 using System;
 using System.Net;
@@ -102,6 +103,11 @@ namespace TRTCCSharpDemo
             // Find URI for later retry.
             Uri fallbackUrl = request.RequestUri;
 
+            // WebClient has already written an upload's body into this request, which sent it: it
+            // can take no other proxy, and a fresh request would go out without the body.
+            if (!string.Equals(request.Method, "GET", StringComparison.OrdinalIgnoreCase))
+                return request.GetResponse();
+
             if (CustomWebProxy != null)
             {
                 // Try custom proxy first
@@ -109,6 +115,9 @@ namespace TRTCCSharpDemo
                 WebResponse customProxyResponse = SubmitWebRequest(request);
                 if (customProxyResponse != null)
                     return customProxyResponse;
+                // The failed request was submitted and takes no other proxy: the next route gets a
+                // fresh one.
+                request = GetWebRequest(fallbackUrl);
             }
             if (WebRequest.DefaultWebProxy != null)
             {
@@ -121,7 +130,7 @@ namespace TRTCCSharpDemo
                 if (defaultProxyResponse != null)
                     return defaultProxyResponse;
             }
-            // Last route: a new request is built for the URI remembered at the start, so the
+            // Last route: a new GET request is built for the URI remembered at the start, so the
             // request object used by earlier attempts is not submitted again. Any exception from
             // this attempt propagates to the caller.
             return GetWebRequest(fallbackUrl).GetResponse();

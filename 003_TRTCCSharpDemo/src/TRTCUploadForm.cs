@@ -140,14 +140,14 @@ namespace TRTCCSharpDemo
         protected override void OnShown(EventArgs e)
         {
             base.OnShown(e);
-            var x = new Bitmap(SystemInformation.SmallIconSize.Width, SystemInformation.SmallIconSize.Height);
+            using var x = new Bitmap(SystemInformation.SmallIconSize.Width, SystemInformation.SmallIconSize.Height);
             SendMessage(this.Handle, 0x0080 /*WM_SETICON*/, (IntPtr)0 /*ICON_SMALL*/, x.GetHicon());
             SendMessage(this.Handle, 0x80, (IntPtr)1 /*ICON_BIG*/, this.Icon.Handle);
         }
 
         public void ShowMessage(string text)
         {
-            var frmWarning = new MessageForm();
+            using var frmWarning = new MessageForm();
             frmWarning.setText(text, 0);
             frmWarning.setCancelBtn(false);
             frmWarning.StartPosition = FormStartPosition.CenterParent;
@@ -319,14 +319,14 @@ namespace TRTCCSharpDemo
                 string FilePath = resultFilePath;
                 AmazonS3Config config = new AmazonS3Config();
                 config.ServiceURL = System.Configuration.ConfigurationManager.AppSettings["ossServiceURL"];
-                AmazonS3Client client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", config);
+                using AmazonS3Client client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", config);
 
                 List<UploadPartResponse> uploadResponses = new List<UploadPartResponse>();
                 InitiateMultipartUploadRequest initiateRequest = new InitiateMultipartUploadRequest
                 {
                     BucketName = "pdf",//bcuket  
                     Key = ossFileName,
-                    CannedACL = S3CannedACL.PublicRead
+                    CannedACL = S3CannedACL.Private
                 };
                 InitiateMultipartUploadResponse initResponse = client.InitiateMultipartUpload(initiateRequest);
 
@@ -382,6 +382,8 @@ namespace TRTCCSharpDemo
                         UploadId = initResponse.UploadId
                     };
                     client.AbortMultipartUpload(abortMPURequest);
+                    // The upload is aborted, and uploadFile shows the error instead of registering it.
+                    throw;
                 }
 
                 return;

@@ -34,7 +34,7 @@ namespace TRTCCSharpDemo
         /// </summary>
         public void ShowMessage(string text)
         {
-            MessageForm dlg = new MessageForm();
+            using MessageForm dlg = new MessageForm();
             dlg.setText(text, 0);
             dlg.setCancelBtn(false);
             dlg.StartPosition = FormStartPosition.CenterParent;
@@ -82,7 +82,7 @@ namespace TRTCCSharpDemo
                     // DownloadProcessForm.
                     if (File.Exists(FileName))
                     {
-                        TRTCUploadForm uploadForm = new TRTCUploadForm(FileName);
+                        using TRTCUploadForm uploadForm = new TRTCUploadForm(FileName);
                         uploadForm.ShowDialog();
                     }
                     else
@@ -145,7 +145,7 @@ namespace TRTCCSharpDemo
                     AmazonS3Config config = new AmazonS3Config();
                     // The S3 client is pointed at this service URL instead of a region endpoint.
                     config.ServiceURL = System.Configuration.ConfigurationManager.AppSettings["ossServiceURL"];
-                    AmazonS3Client client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", config);
+                    using AmazonS3Client client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", config);
                     // A presigned GET URL lets the download run from the URL alone; it expires
                     // five minutes after the local time at which the request is built, so the
                     // download has to start within that window.
@@ -161,7 +161,7 @@ namespace TRTCCSharpDemo
                     // catch; it is passed to DownloadProcessForm together with the URL and the
                     // target file name.
                     UploadSectionListForm radiovideo = (UploadSectionListForm)this.FindForm();
-                    DownloadProcessForm dlg = new DownloadProcessForm(url, FileName, radiovideo);
+                    using DownloadProcessForm dlg = new DownloadProcessForm(url, FileName, radiovideo);
                     dlg.ShowDialog();
                 }
                 catch (Exception ee)

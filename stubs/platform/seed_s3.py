@@ -48,7 +48,7 @@ def main(endpoint, ca):
         s = sections[up["sectionId"]]
         key = (s["sectionCode"] if s["channel"] == 2 else s["sectionCodeStr"]) + up["userName"] + ".pdf"
         body = make_pdf("Bid of %s for section %s (%s)" % (up["userName"], s["id"], key))
-        s3.put_object(Bucket="pdf", Key=key, Body=body, ContentType="application/pdf", ACL="public-read")
+        s3.put_object(Bucket="pdf", Key=key, Body=body, ContentType="application/pdf")
         print("seeded s3://pdf/" + key)
 
 

@@ -73,6 +73,8 @@ namespace TRTCCSharpDemo.Tests
             string key = "multi-" + Guid.NewGuid().ToString("N") + ".mp4";
             Util.MultiUploadFile(key, file);
             Assert.Equal(File.ReadAllBytes(file), ReadBack("screenvideo", key));
+            // An empty file sends no part, so completing the upload fails: the caller must hear of it.
+            Assert.ThrowsAny<AmazonS3Exception>(() => Util.MultiUploadFile(key + ".empty", WriteFile("empty.mp4", 0)));
         }
 
         [Fact]
@@ -80,7 +82,9 @@ namespace TRTCCSharpDemo.Tests
         {
             string file = WriteFile("clip.rar", 70000);
             string key = "single-" + Guid.NewGuid().ToString("N") + ".rar";
-            Assert.True(Util.UploadObject(Util.GeneratePreSignedURL(key), file));
+            // Each upload gives its connection back, so later ones to the same host do not wait.
+            for (int i = 0; i < 5; i++)
+                Assert.True(Util.UploadObject(Util.GeneratePreSignedURL(key), file));
             Assert.Equal(File.ReadAllBytes(file), ReadBack("screenvideo", key));
             Assert.False(Util.UploadObject(Util.GeneratePreSignedURL(key), Path.Combine(dir, "missing.rar")));
         }
@@ -99,8 +103,14 @@ namespace TRTCCSharpDemo.Tests
                 upload.Invoke(form, new object[] { encrypted, "bidder1" });
                 var ex = Assert.Throws<TargetInvocationException>(() => upload.Invoke(form, new object[] { Path.Combine(dir, "missing.pdf"), "bidder1" }));
                 Assert.IsType<FileNotFoundException>(ex.InnerException);
+                // A failed completion (an empty file has no part) is not taken for an upload.
+                ex = Assert.Throws<TargetInvocationException>(() => upload.Invoke(form, new object[] { WriteFile("empty.pdf", 0), "bidder2" }));
+                Assert.IsAssignableFrom<AmazonS3Exception>(ex.InnerException);
             }
             Assert.Equal(File.ReadAllBytes(encrypted), ReadBack("pdf", "ZFCG-2024-101bidder1.pdf"));
+            var storage = new AmazonS3Client("key", "secret", new AmazonS3Config { ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"] });
+            Assert.DoesNotContain(storage.GetACL(new GetACLRequest { BucketName = "pdf", Key = "ZFCG-2024-101bidder1.pdf" }).AccessControlList.Grants,
+                grant => grant.Grantee.URI != null && grant.Grantee.URI.EndsWith("AllUsers"));
             Assert.Contains("\"success\"", Util.requestDataByPostWithToken("api/uploadSection/addOrModifyUploadSection", new UploadSection { SectionId = "101", UserName = "bidder1" }));
 
             Ui.Login("judge1");

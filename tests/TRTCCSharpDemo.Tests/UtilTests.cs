@@ -86,28 +86,35 @@ namespace TRTCCSharpDemo.Tests
         }
 
         [Fact]
-        public void MyWebClientSendsItsHeadersAndFallsBackFromADeadProxy()
+        public void MyWebClientSendsItsHeadersFallsBackFromADeadProxyAndKeepsAnUploadsBody()
         {
+            // pdf.localhost (the stand-ins' hosts entry) is not on the proxy's local bypass list.
             var listener = new HttpListener();
             int port = new Random().Next(20000, 30000);
-            listener.Prefixes.Add("http://localhost:" + port + "/");
+            listener.Prefixes.Add("http://pdf.localhost:" + port + "/");
             listener.Start();
-            Task<HttpListenerContext> served = listener.GetContextAsync();
-            string userAgent = null, referer = null;
-            var answer = served.ContinueWith(t =>
+            string userAgent = null, referer = null, posted = null;
+            var answer = Task.Run(() =>
             {
-                userAgent = t.Result.Request.UserAgent;
-                referer = t.Result.Request.Headers["Referer"];
-                byte[] body = Encoding.UTF8.GetBytes("ok");
-                t.Result.Response.OutputStream.Write(body, 0, body.Length);
-                t.Result.Response.Close();
+                for (int i = 0; i < 2; i++)
+                {
+                    HttpListenerContext context = listener.GetContext();
+                    userAgent = context.Request.UserAgent;
+                    referer = context.Request.Headers["Referer"];
+                    posted = new StreamReader(context.Request.InputStream).ReadToEnd();
+                    byte[] body = Encoding.UTF8.GetBytes("ok");
+                    context.Response.OutputStream.Write(body, 0, body.Length);
+                    context.Response.Close();
+                }
             });
             using (var client = new MyWebClient { CustomWebProxy = new WebProxy("http://127.0.0.1:1") })
             {
-                Assert.Equal("ok", client.DownloadString("http://localhost:" + port + "/file.pdf"));
+                Assert.Equal("ok", client.DownloadString("http://pdf.localhost:" + port + "/file.pdf"));
+                Assert.Equal("ok", client.UploadString("http://pdf.localhost:" + port + "/bid", "signed bid"));
             }
             answer.Wait();
             listener.Stop();
+            Assert.Equal("signed bid", posted);
             Assert.StartsWith("Test/", userAgent);
             Assert.StartsWith("Test", referer);
         }

@@ -205,10 +205,10 @@ namespace TRTCCSharpDemo.Common
 
             currentTime = System.DateTime.Now;
 
-            // Month, day and time parts are not zero-padded, and seconds and milliseconds run
-            // together, so names do not sort by time. Program.user must be non-null here, or this
-            // throws.
-            string fileName = currentTime.Year.ToString() + "-" + currentTime.Month.ToString() + "-" + currentTime.Day.ToString() + "-" + currentTime.Hour.ToString() + "-" + currentTime.Minute.ToString() + "-" + currentTime.Second.ToString() + currentTime.Millisecond.ToString() + "-" + Program.user.UserName.ToString();
+            // Month, day and time parts are not zero-padded, so names do not sort by time. Seconds
+            // and milliseconds run together, the milliseconds always as three digits, so no two
+            // moments give the same digits. Program.user must be non-null here, or this throws.
+            string fileName = currentTime.Year.ToString() + "-" + currentTime.Month.ToString() + "-" + currentTime.Day.ToString() + "-" + currentTime.Hour.ToString() + "-" + currentTime.Minute.ToString() + "-" + currentTime.Second.ToString() + currentTime.Millisecond.ToString("000") + "-" + Program.user.UserName.ToString();
 
             return fileName;
 
@@ -259,21 +259,22 @@ namespace TRTCCSharpDemo.Common
         public static string fileCompression(string filePath, string fileName)
         {
 
-            FileStream input = new FileStream(filePath, FileMode.Open, FileAccess.Read);
+            using FileStream input = new FileStream(filePath, FileMode.Open, FileAccess.Read);
 
             // Only an ".mp4" in the path is replaced. If the path has none, outFilePath equals
             // filePath, and opening it with Create on the file already open for reading fails. The
             // output is GZip data whatever the extension says.
             string outFilePath = filePath.Replace(".mp4", ".rar");
 
-            FileStream output = new FileStream(outFilePath, FileMode.Create, FileAccess.Write);
+            using FileStream output = new FileStream(outFilePath, FileMode.Create, FileAccess.Write);
 
-            GZipStream zip = new GZipStream(output, CompressionMode.Compress);
+            using GZipStream zip = new GZipStream(output, CompressionMode.Compress);
 
             input.CopyTo(zip);
 
             // The GZip stream is closed first so its last compressed block is flushed into output
-            // before output closes.
+            // before output closes. If anything above throws, the using declarations close the
+            // streams all the same.
             zip.Close();
             input.Close();
             output.Close();
@@ -315,7 +316,7 @@ namespace TRTCCSharpDemo.Common
                 }
                 // The response is what actually sends the request and reports an HTTP error. Any
                 // exception, whether from the network, the file or an error status, becomes false.
-                HttpWebResponse uploadResponse = httpPostFile.GetResponse() as HttpWebResponse;
+                using HttpWebResponse uploadResponse = httpPostFile.GetResponse() as HttpWebResponse;
                 return true;
             }
             catch (Exception ex)
@@ -336,7 +337,7 @@ namespace TRTCCSharpDemo.Common
                 ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"]
             };
 
-            var S3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", s3Config);
+            using var S3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", s3Config);
 
             var request = new GetPreSignedUrlRequest
             {
@@ -358,7 +359,7 @@ namespace TRTCCSharpDemo.Common
             {
                 ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"]
             };
-            var S3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", s3Config);
+            using var S3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", s3Config);
 
             // List to store upload part responses.
             List<UploadPartResponse> uploadResponses = new List<UploadPartResponse>();
@@ -432,6 +433,8 @@ namespace TRTCCSharpDemo.Common
                     UploadId = initResponse.UploadId
                 };
                 S3Client.AbortMultipartUpload(abortMPURequest);
+                // The upload is aborted, and the caller hears of the failure.
+                throw;
             }
         }
 
