@@ -20,11 +20,15 @@ namespace TRTCCSharpDemo.Tests
 
         public void Dispose() { Directory.Delete(dir, true); Ui.CloseAll(); }
 
+        private static AmazonS3Client Storage()
+        {
+            return new AmazonS3Client("key", "secret", new AmazonS3Config { ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"] });
+        }
+
         /// <summary>The object as object storage holds it.</summary>
         internal static byte[] ReadBack(string bucket, string key)
         {
-            var client = new AmazonS3Client("key", "secret", new AmazonS3Config { ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"] });
-            using (GetObjectResponse response = client.GetObject(bucket, key))
+            using (GetObjectResponse response = Storage().GetObject(bucket, key))
             using (var back = new MemoryStream())
             {
                 response.ResponseStream.CopyTo(back);
@@ -108,8 +112,7 @@ namespace TRTCCSharpDemo.Tests
                 Assert.IsAssignableFrom<AmazonS3Exception>(ex.InnerException);
             }
             Assert.Equal(File.ReadAllBytes(encrypted), ReadBack("pdf", "ZFCG-2024-101bidder1.pdf"));
-            var storage = new AmazonS3Client("key", "secret", new AmazonS3Config { ServiceURL = ConfigurationManager.AppSettings["ossServiceURL"] });
-            Assert.DoesNotContain(storage.GetACL(new GetACLRequest { BucketName = "pdf", Key = "ZFCG-2024-101bidder1.pdf" }).AccessControlList.Grants,
+            Assert.DoesNotContain(Storage().GetACL(new GetACLRequest { BucketName = "pdf", Key = "ZFCG-2024-101bidder1.pdf" }).AccessControlList.Grants,
                 grant => grant.Grantee.URI != null && grant.Grantee.URI.EndsWith("AllUsers"));
             Assert.Contains("\"success\"", Util.requestDataByPostWithToken("api/uploadSection/addOrModifyUploadSection", new UploadSection { SectionId = "101", UserName = "bidder1" }));
 
