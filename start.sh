@@ -4,6 +4,6 @@
 set -eo pipefail
 cd "$(dirname "$0")"
 bash stubs/start-standins.sh
-dotnet build 003_TRTCCSharpDemo/TRTCCSharpDemo.csproj -v q -nologo
-cd 003_TRTCCSharpDemo/bin/Debug/net48
+dotnet build TRTCCSharpDemo/TRTCCSharpDemo.csproj -v q -nologo
+cd TRTCCSharpDemo/bin/Debug/net48
 DISPLAY=${DISPLAY:-:99} MONO_IOMAP=all exec mono TRTCCSharpDemo.exe

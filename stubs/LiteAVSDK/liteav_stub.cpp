@@ -1,6 +1,6 @@
 // Stand-in for the native real-time video SDK, which this machine lacks.
 //
-// It is built as libliteav.so (see 002_ManageLiteAV/ManageLiteAV.csproj, target BuildLiteAVStub):
+// It is built as libliteav.so (see ManageLiteAV/ManageLiteAV.csproj, target BuildLiteAVStub):
 //     g++ -shared -fPIC -O2 -std=c++11 -Wl,-soname,libliteav.so -o libliteav.so liteav_stub.cpp
 // and exports the C functions ManageLiteAV calls through DllImport("liteav"). It keeps the
 // callback tables ManageLiteAV registers and answers through their function pointers:
