@@ -19,27 +19,27 @@ namespace GallaLio {
         /// supplies the calls and no HRESULT is converted into an exception, so handlers cannot
         /// report failure back to the control through a return value.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(1)))]
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterOpenFile();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(2)))]
+        [System.Runtime.InteropServices.DispIdAttribute(2)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterCloseFile();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterControlReady();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(4)))]
+        [System.Runtime.InteropServices.DispIdAttribute(4)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterUploadFile();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterDelSignature();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterSignPDF();
         
@@ -48,15 +48,15 @@ namespace GallaLio {
         /// declaration. Keep the id and do not renumber it to match its position. The name's
         /// spelling is kept as is, because the sink's member names follow this interface.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(11)))]
+        [System.Runtime.InteropServices.DispIdAttribute(11)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterAutoChageView();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(7)))]
+        [System.Runtime.InteropServices.DispIdAttribute(7)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterNormalSealBtnDown();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(12)))]
+        [System.Runtime.InteropServices.DispIdAttribute(12)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterShow();
         
@@ -65,11 +65,11 @@ namespace GallaLio {
         /// (1 to 12). Both sets may be raised, so a host that subscribes to both AfterSignPDF and
         /// Ep_AfterSignPDF can be notified twice for the same action.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5022)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5022)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Ep_AfterDelSignature();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5023)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5023)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Ep_AfterSignPDF();
         
@@ -79,19 +79,19 @@ namespace GallaLio {
         /// control. The two marshalling forms must not be unified, because the control passes
         /// different native types for the two events.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5030)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5030)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Ep_AfterAddComment([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPWStr)] string bstrVal);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5031)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5031)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Ep_AfterDelComment([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.LPWStr)] string bstrVal);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(5039)))]
+        [System.Runtime.InteropServices.DispIdAttribute(5039)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Ep_AfterControlReady();
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6020)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6020)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Ep_AfterUpload();
         
@@ -100,11 +100,11 @@ namespace GallaLio {
         /// marshalled back to the control when the call returns. A null assigned here crosses back
         /// as a null BSTR.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6014)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6014)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterHyperlinkClicked([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string pBstr);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(6015)))]
+        [System.Runtime.InteropServices.DispIdAttribute(6015)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void Ep_AfterHyperlinkClicked([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string pBstr);
         
@@ -112,15 +112,15 @@ namespace GallaLio {
         /// DispId 3000 is separate from the parameterless AfterSignPDF (DispId 6). The string
         /// carries the signing result for hosts that need it.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(3000)))]
+        [System.Runtime.InteropServices.DispIdAttribute(3000)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterSignPDF_Param([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string pBstr);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(8)))]
+        [System.Runtime.InteropServices.DispIdAttribute(8)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterAddComment([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string bstrVal);
         
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(9)))]
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterDeleteComment([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string bstrComment);
         
@@ -128,7 +128,7 @@ namespace GallaLio {
         /// The result string is passed by ref, in the same way as the other BStr events, so
         /// whatever the handler leaves in it is returned to the control.
         /// </summary>
-        [System.Runtime.InteropServices.DispIdAttribute(((int)(10)))]
+        [System.Runtime.InteropServices.DispIdAttribute(10)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.PreserveSig | System.Runtime.CompilerServices.MethodImplOptions.InternalCall, MethodCodeType=System.Runtime.CompilerServices.MethodCodeType.Runtime)]
         void AfterUpdateCommentInfo([System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] ref string bstrRes);
     }
