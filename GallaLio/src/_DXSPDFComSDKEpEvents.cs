@@ -5,10 +5,10 @@ namespace GallaLio {
     /// <summary>
     /// Dispatch-only COM event source interface: the control raises each event by DispId through
     /// IDispatch.Invoke, so the DispId values, not the method order or names, must match the
-    /// control's type library. TypeLibType 4096 marks it as a dispatchable interface. Changing a
+    /// control's type library. FDispatchable in TypeLibType marks it as dispatchable. Changing a
     /// DispId silently stops that event from reaching the host, with no error raised.
     /// </summary>
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("0D7A6BAB-E53D-4C51-A97B-A8BE5136F4FF")]
     [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.ComImportAttribute()]
