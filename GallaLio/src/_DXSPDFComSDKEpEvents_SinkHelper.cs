@@ -174,20 +174,20 @@ namespace GallaLio
         /// The string is passed by value, so changes made by the handler are never seen by the
         /// viewer control.
         /// </summary>
-        public void Ep_AfterAddComment(string a)
+        public void Ep_AfterAddComment(string bstrVal)
         {
             if ((m_Ep_AfterAddCommentDelegate != null))
             {
-                m_Ep_AfterAddCommentDelegate(a);
+                m_Ep_AfterAddCommentDelegate(bstrVal);
                 return;
             }
         }
 
-        public void Ep_AfterDelComment(string a)
+        public void Ep_AfterDelComment(string bstrVal)
         {
             if ((m_Ep_AfterDelCommentDelegate != null))
             {
-                m_Ep_AfterDelCommentDelegate(a);
+                m_Ep_AfterDelCommentDelegate(bstrVal);
                 return;
             }
         }
@@ -215,20 +215,20 @@ namespace GallaLio
         /// viewer control when this method returns. A handler that only reads it leaves the
         /// caller's value unchanged.
         /// </summary>
-        public void AfterHyperlinkClicked(ref string a)
+        public void AfterHyperlinkClicked(ref string pBstr)
         {
             if ((m_AfterHyperlinkClickedDelegate != null))
             {
-                m_AfterHyperlinkClickedDelegate(ref a);
+                m_AfterHyperlinkClickedDelegate(ref pBstr);
                 return;
             }
         }
 
-        public void Ep_AfterHyperlinkClicked(ref string a)
+        public void Ep_AfterHyperlinkClicked(ref string pBstr)
         {
             if ((m_Ep_AfterHyperlinkClickedDelegate != null))
             {
-                m_Ep_AfterHyperlinkClickedDelegate(ref a);
+                m_Ep_AfterHyperlinkClickedDelegate(ref pBstr);
                 return;
             }
         }
@@ -237,11 +237,11 @@ namespace GallaLio
         /// The ref contract is the same as for hyperlink clicks: the handler may rewrite the string
         /// and the viewer control sees the new value.
         /// </summary>
-        public void AfterSignPDF_Param(ref string a)
+        public void AfterSignPDF_Param(ref string pBstr)
         {
             if ((m_AfterSignPDF_ParamDelegate != null))
             {
-                m_AfterSignPDF_ParamDelegate(ref a);
+                m_AfterSignPDF_ParamDelegate(ref pBstr);
                 return;
             }
         }
@@ -251,29 +251,29 @@ namespace GallaLio
         /// two callbacks must keep these signatures because they have to match the
         /// _DXSPDFComSDKEpEvents interface.
         /// </summary>
-        public void AfterAddComment(ref string a)
+        public void AfterAddComment(ref string bstrVal)
         {
             if ((m_AfterAddCommentDelegate != null))
             {
-                m_AfterAddCommentDelegate(ref a);
+                m_AfterAddCommentDelegate(ref bstrVal);
                 return;
             }
         }
 
-        public void AfterDeleteComment(ref string a)
+        public void AfterDeleteComment(ref string bstrComment)
         {
             if ((m_AfterDeleteCommentDelegate != null))
             {
-                m_AfterDeleteCommentDelegate(ref a);
+                m_AfterDeleteCommentDelegate(ref bstrComment);
                 return;
             }
         }
 
-        public void AfterUpdateCommentInfo(ref string a)
+        public void AfterUpdateCommentInfo(ref string bstrRes)
         {
             if ((m_AfterUpdateCommentInfoDelegate != null))
             {
-                m_AfterUpdateCommentInfoDelegate(ref a);
+                m_AfterUpdateCommentInfoDelegate(ref bstrRes);
                 return;
             }
         }
