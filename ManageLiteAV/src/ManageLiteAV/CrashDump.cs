@@ -15,7 +15,7 @@ namespace ManageLiteAV {
             Initialize();
             // The previous filter returned here is kept so Dispose can put it back; the new
             // filter replaces it process-wide.
-            m_oldExceptionFilter = (void*)Module1.SetUnhandledExceptionFilter(new LPTOP_LEVEL_EXCEPTION_FILTER(Module1.__Global__CIAAOIFKONA));
+            m_oldExceptionFilter = (void*)Module1.SetUnhandledExceptionFilter(new LPTOP_LEVEL_EXCEPTION_FILTER(Module1.MiniDumpExceptionFilter));
         }
 
         private void Initialize() { 

@@ -118,7 +118,7 @@ internal static unsafe class Module1
     /// MiniDumpWriteDump of the loaded dbghelp library; then it returns 0
     /// (EXCEPTION_CONTINUE_SEARCH), so the system's own handling of the crash goes on.
     /// </summary>
-    internal static int __Global__CIAAOIFKONA(IntPtr exceptionInfo)
+    internal static int MiniDumpExceptionFilter(IntPtr exceptionInfo)
     {
         IntPtr writeDump = s_hDbgHelp == IntPtr.Zero ? IntPtr.Zero : GetProcAddress(s_hDbgHelp, "MiniDumpWriteDump");
         if (writeDump != IntPtr.Zero)
