@@ -11,23 +11,23 @@ namespace ManageLiteAV {
 			// The library path is built from the directory holding this assembly, so the SDK
 			// folder must sit beside it.
 			CoreDllPath = CoreDllPath + @"/liteavsdk/core/win32/dbghelp.dll";
-            m_hDbgHelp = Module1.LoadLibrary(CoreDllPath);
+            m_hDbgHelp = NativeHelpers.LoadLibrary(CoreDllPath);
             Initialize();
             // The previous filter returned here is kept so Dispose can put it back; the new
             // filter replaces it process-wide.
-            m_oldExceptionFilter = (void*)Module1.SetUnhandledExceptionFilter(new LPTOP_LEVEL_EXCEPTION_FILTER(Module1.MiniDumpExceptionFilter));
+            m_oldExceptionFilter = (void*)NativeHelpers.SetUnhandledExceptionFilter(new LPTOP_LEVEL_EXCEPTION_FILTER(NativeHelpers.MiniDumpExceptionFilter));
         }
 
         private void Initialize() { 
-            Module1.s_hDbgHelp = m_hDbgHelp;
+            NativeHelpers.s_hDbgHelp = m_hDbgHelp;
         }
 
         /// <summary>
         /// Puts the previous exception filter back and frees the debug-help library.
         /// </summary>
         protected virtual unsafe void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing) {
-            Module1.s_hDbgHelp = IntPtr.Zero;
-            Module1.RestoreUnhandledExceptionFilter((IntPtr)m_oldExceptionFilter, m_hDbgHelp);
+            NativeHelpers.s_hDbgHelp = IntPtr.Zero;
+            NativeHelpers.RestoreUnhandledExceptionFilter((IntPtr)m_oldExceptionFilter, m_hDbgHelp);
             m_hDbgHelp = IntPtr.Zero;
         }
 

@@ -203,7 +203,7 @@ namespace ManageLiteAV
                     if (callbacks[i] != null)
                     {
                         IntPtr native_arg = (IntPtr)arg;
-                        callbacks[i].onError (errCode, Module1.charPtrToString (errMsg), native_arg);
+                        callbacks[i].onError (errCode, NativeHelpers.charPtrToString (errMsg), native_arg);
                     }
                 }
             }
@@ -220,7 +220,7 @@ namespace ManageLiteAV
                     if (callbacks[i] != null)
                     {
                         IntPtr native_arg = (IntPtr)arg;
-                        callbacks[i].onWarning (warningCode, Module1.charPtrToString (warningMsg), native_arg);
+                        callbacks[i].onWarning (warningCode, NativeHelpers.charPtrToString (warningMsg), native_arg);
                     }
                 }
             }
@@ -291,7 +291,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onSwitchRole (errCode, Module1.charPtrToString (errMsg));
+                        callbacks[i].onSwitchRole (errCode, NativeHelpers.charPtrToString (errMsg));
                     }
                 }
             }
@@ -307,7 +307,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onConnectOtherRoom (Module1.charPtrToString (userId), errCode, Module1.charPtrToString (errMsg));
+                        callbacks[i].onConnectOtherRoom (NativeHelpers.charPtrToString (userId), errCode, NativeHelpers.charPtrToString (errMsg));
                     }
                 }
             }
@@ -323,7 +323,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onDisconnectOtherRoom (errCode, Module1.charPtrToString (errMsg));
+                        callbacks[i].onDisconnectOtherRoom (errCode, NativeHelpers.charPtrToString (errMsg));
                     }
                 }
             }
@@ -339,7 +339,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onUserEnter (Module1.charPtrToString (userId));
+                        callbacks[i].onUserEnter (NativeHelpers.charPtrToString (userId));
                     }
                 }
             }
@@ -355,7 +355,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onUserExit (Module1.charPtrToString (userId), reason);
+                        callbacks[i].onUserExit (NativeHelpers.charPtrToString (userId), reason);
                     }
                 }
             }
@@ -371,7 +371,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onRemoteUserEnterRoom (Module1.charPtrToString (userId));
+                        callbacks[i].onRemoteUserEnterRoom (NativeHelpers.charPtrToString (userId));
                     }
                 }
             }
@@ -385,7 +385,7 @@ namespace ManageLiteAV
         /// </summary>
         unsafe private void onRemoteUserLeaveRoom (SByte* userId, int reason)
         {
-            string c_userId = Module1.charPtrToString (userId);
+            string c_userId = NativeHelpers.charPtrToString (userId);
             // Each cache is read once, so teardown setting the field to null cannot reach the lock.
             Dictionary<string, TRTCVideoFrame> video_cache = m_video_frame_cache;
             if (video_cache != null)
@@ -414,7 +414,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onRemoteUserLeaveRoom (Module1.charPtrToString (userId), reason);
+                        callbacks[i].onRemoteUserLeaveRoom (NativeHelpers.charPtrToString (userId), reason);
                     }
                 }
             }
@@ -430,7 +430,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onUserVideoAvailable (Module1.charPtrToString (userId), available);
+                        callbacks[i].onUserVideoAvailable (NativeHelpers.charPtrToString (userId), available);
                     }
                 }
             }
@@ -446,7 +446,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onUserSubStreamAvailable (Module1.charPtrToString (userId), available);
+                        callbacks[i].onUserSubStreamAvailable (NativeHelpers.charPtrToString (userId), available);
                     }
                 }
             }
@@ -462,7 +462,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onUserAudioAvailable (Module1.charPtrToString (userId), available);
+                        callbacks[i].onUserAudioAvailable (NativeHelpers.charPtrToString (userId), available);
                     }
                 }
             }
@@ -491,7 +491,7 @@ namespace ManageLiteAV
                     for(int i=0; i< userVolumesCount; ++i)
                     {
                         TRTCVolumeInfo volume_info = new TRTCVolumeInfo ();
-                        volume_info.userId = Module1.charPtrToString ((SByte*)*((int*)userVolumes + i * 2));
+                        volume_info.userId = NativeHelpers.charPtrToString ((SByte*)*((int*)userVolumes + i * 2));
                         volume_info.volume = (uint)*(int*)(((int*)userVolumes + i * 2) + 1);
                         user_volumes[i] = volume_info;
                     }
@@ -578,7 +578,7 @@ namespace ManageLiteAV
                     for (i = 0; i < (uint)(*(int*)(((IntPtr)statis) + 40)); ++i)
                     {
                         TRTCRemoteStatistics remoteStaticInst = new TRTCRemoteStatistics();
-                        remoteStaticInst.userId = Module1.charPtrToString ((SByte*)*(int*)(((IntPtr)(tmpRemoteStatisticsArray + i))));
+                        remoteStaticInst.userId = NativeHelpers.charPtrToString ((SByte*)*(int*)(((IntPtr)(tmpRemoteStatisticsArray + i))));
                         remoteStaticInst.finalLoss = (uint)(*(int*)(((IntPtr)(tmpRemoteStatisticsArray + i)) + 4));
                         remoteStaticInst.audioBitrate = (uint)(*(int*)(((IntPtr)(tmpRemoteStatisticsArray + i)) + 28));
                         remoteStaticInst.audioSampleRate = (uint)(*(int*)(((IntPtr)(tmpRemoteStatisticsArray + i)) + 24));
@@ -616,7 +616,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onFirstVideoFrame (Module1.charPtrToString (userId), streamType, width, height);
+                        callbacks[i].onFirstVideoFrame (NativeHelpers.charPtrToString (userId), streamType, width, height);
                     }
                 }
             }
@@ -632,7 +632,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onFirstAudioFrame (Module1.charPtrToString (userId));
+                        callbacks[i].onFirstAudioFrame (NativeHelpers.charPtrToString (userId));
                     }
                 }
             }
@@ -777,7 +777,7 @@ namespace ManageLiteAV
             {
                 TRTCSpeedTestResult speedResult = new TRTCSpeedTestResult();
                 speedResult.downLostRate = ((float*)((IntPtr)currentResult + 12))[0];
-                speedResult.ip = Module1.charPtrToString((SByte*)((int*)currentResult)[0]);
+                speedResult.ip = NativeHelpers.charPtrToString((SByte*)((int*)currentResult)[0]);
                 speedResult.quality = (TRTCQuality)(*(int*)((IntPtr)currentResult + 4));
                 speedResult.rtt = *(int*)((IntPtr)currentResult + 16);
                 speedResult.upLostRate = ((float*)((IntPtr)currentResult + 8))[0];
@@ -835,7 +835,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onDeviceChange (Module1.charPtrToString (deviceId), type, state);
+                        callbacks[i].onDeviceChange (NativeHelpers.charPtrToString (deviceId), type, state);
                     }
                 }
             }
@@ -901,7 +901,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onRecvCustomCmdMsg (Module1.charPtrToString (userId), cmdId, seq, msg_data, msgSize);
+                        callbacks[i].onRecvCustomCmdMsg (NativeHelpers.charPtrToString (userId), cmdId, seq, msg_data, msgSize);
                     }
                 }
             }
@@ -917,7 +917,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onMissCustomCmdMsg (Module1.charPtrToString (userId), cmdId, errCode, missed);
+                        callbacks[i].onMissCustomCmdMsg (NativeHelpers.charPtrToString (userId), cmdId, errCode, missed);
                     }
                 }
             }
@@ -951,7 +951,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onRecvSEIMsg (Module1.charPtrToString (userId), msg_data, msgSize);
+                        callbacks[i].onRecvSEIMsg (NativeHelpers.charPtrToString (userId), msg_data, msgSize);
                     }
                 }
             }
@@ -968,7 +968,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onStartPublishing (errCode, Module1.charPtrToString (errMsg));
+                        callbacks[i].onStartPublishing (errCode, NativeHelpers.charPtrToString (errMsg));
                     }
                 }
             }
@@ -985,7 +985,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onStopPublishing (errCode, Module1.charPtrToString (errMsg));
+                        callbacks[i].onStopPublishing (errCode, NativeHelpers.charPtrToString (errMsg));
                     }
                 }
             }
@@ -1002,7 +1002,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onStartPublishCDNStream (errCode, Module1.charPtrToString (errMsg));
+                        callbacks[i].onStartPublishCDNStream (errCode, NativeHelpers.charPtrToString (errMsg));
                     }
                 }
             }
@@ -1019,7 +1019,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onStopPublishCDNStream (errCode, Module1.charPtrToString (errMsg));
+                        callbacks[i].onStopPublishCDNStream (errCode, NativeHelpers.charPtrToString (errMsg));
                     }
                 }
             }
@@ -1035,7 +1035,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        callbacks[i].onSetMixTranscodingConfig (errCode, Module1.charPtrToString (errMsg));
+                        callbacks[i].onSetMixTranscodingConfig (errCode, NativeHelpers.charPtrToString (errMsg));
                     }
                 }
             }
@@ -1161,7 +1161,7 @@ namespace ManageLiteAV
                 return;
             lock (renderCallbacks)
             {
-                string c_userId = Module1.charPtrToString(userId);
+                string c_userId = NativeHelpers.charPtrToString(userId);
                 has_found = renderCallbacks.TryGetValue(c_userId, out callback);
             }
             if (has_found && callback != null)
@@ -1170,7 +1170,7 @@ namespace ManageLiteAV
                 // The cache key is the user id followed by the enum name. For example, user "u1"
                 // on the big stream becomes "u1TRTCVideoStreamTypeBig". This format must match the
                 // keys removed in onRemoteUserLeaveRoom, or those entries are never dropped.
-                string frame_Key = Module1.charPtrToString(userId) + streamType.ToString();
+                string frame_Key = NativeHelpers.charPtrToString(userId) + streamType.ToString();
 
                 // The cache is read once, so teardown setting the field to null between the check
                 // and the lock cannot reach the lock.
@@ -1226,7 +1226,7 @@ namespace ManageLiteAV
                 video_frame.timestamp = (UInt64)(*((long*)frame + 4));
                 video_frame.videoFormat = (TRTCVideoPixelFormat)(*(int*)frame);
 
-                callback.onRenderVideoFrame (Module1.charPtrToString (userId), streamType, video_frame);
+                callback.onRenderVideoFrame (NativeHelpers.charPtrToString (userId), streamType, video_frame);
             }
         }
 
@@ -1300,7 +1300,7 @@ namespace ManageLiteAV
             if (null != m_audioFrameCallback)
             {
                 TRTCAudioFrame audio_frame = null;
-                string frame_Key = Module1.charPtrToString(userId);
+                string frame_Key = NativeHelpers.charPtrToString(userId);
 
                 Dictionary<string, TRTCAudioFrame> frame_cache = m_audio_frame_cache;
                 if (frame_cache != null)
@@ -1402,7 +1402,7 @@ namespace ManageLiteAV
         {
             if (null != m_logCallback)
             {
-                m_logCallback.onLog(Module1.charPtrToString(log), level, Module1.charPtrToString(module));
+                m_logCallback.onLog(NativeHelpers.charPtrToString(log), level, NativeHelpers.charPtrToString(module));
             }
         }
 

@@ -16,12 +16,12 @@ namespace std {
 
             // Both pointers must reference valid storage; the copy goes through the native helper
             // rather than a bitwise copy.
-            Module1.__ExceptionPtrCopy(destination, source);
+            NativeHelpers.__ExceptionPtrCopy(destination, source);
         }
 
         [SpecialName]
         public static unsafe void Destroy(exception_ptr* pointer) {
-            Module1.__ExceptionPtrDestroy(pointer);
+            NativeHelpers.__ExceptionPtrDestroy(pointer);
         }
     }
 }

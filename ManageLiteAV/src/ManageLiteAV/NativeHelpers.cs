@@ -27,7 +27,7 @@ internal struct MINIDUMP_EXCEPTION_INFORMATION
 /// Module-level helpers of ManageLiteAV: string conversion, the system imports CrashDump uses and
 /// the exception_ptr helpers.
 /// </summary>
-internal static unsafe class Module1
+internal static unsafe class NativeHelpers
 {
     /// <summary>
     /// Reads a NUL-terminated UTF-8 string from native memory; a null pointer gives null.
@@ -123,7 +123,7 @@ internal static unsafe class Module1
         IntPtr writeDump = s_hDbgHelp == IntPtr.Zero ? IntPtr.Zero : GetProcAddress(s_hDbgHelp, "MiniDumpWriteDump");
         if (writeDump != IntPtr.Zero)
         {
-            string dumpPath = Path.Combine(Path.GetDirectoryName(typeof(Module1).Assembly.Location),
+            string dumpPath = Path.Combine(Path.GetDirectoryName(typeof(NativeHelpers).Assembly.Location),
                 "crash_" + DateTime.Now.ToString("yyyyMMdd_HHmmss") + ".dmp");
             var exceptionParam = new MINIDUMP_EXCEPTION_INFORMATION { ThreadId = GetCurrentThreadId(), ExceptionPointers = exceptionInfo };
             using (FileStream file = File.Create(dumpPath))
