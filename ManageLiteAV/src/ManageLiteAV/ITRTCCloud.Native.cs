@@ -176,7 +176,7 @@ namespace ManageLiteAV
         /// object (which drops the render, audio and log registrations with it) and frees the
         /// tables. A second call finds nothing left and does nothing.
         /// </summary>
-        private unsafe void ama ()
+        private unsafe void _destroyNativeMemory ()
         {
             if (m_impl != null)
             {

@@ -118,14 +118,14 @@ namespace ManageLiteAV
         private ITRTCLogCallback m_logCallback;
 
         /// <summary>
-        /// Runs the ama step first, then empties and releases the listener list and the frame
+        /// Runs _destroyNativeMemory first, then empties and releases the listener list and the frame
         /// caches. Each collection is cleared and set to null under its own lock, so a dispatcher
         /// holding that lock finishes first. Once a collection is null, later callbacks skip its
         /// cache or, for listeners, find none.
         /// </summary>
         unsafe private void _destroyManagedMemory ()
         {
-            ama ();
+            _destroyNativeMemory ();
 
             if (m_callbacks != null)
             {
@@ -1495,7 +1495,7 @@ namespace ManageLiteAV
 
         /// <summary>
         /// The true path, reached from Dispose(), releases managed collections as well as running
-        /// ama. The false path runs only ama.
+        /// _destroyNativeMemory. The false path runs only _destroyNativeMemory.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
         protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
@@ -1506,7 +1506,7 @@ namespace ManageLiteAV
             }
             else
             {
-                ama ();
+                _destroyNativeMemory ();
             }
         }
 
