@@ -1498,9 +1498,9 @@ namespace ManageLiteAV
         /// _destroyNativeMemory. The false path runs only _destroyNativeMemory.
         /// </summary>
         [System.Runtime.ExceptionServices.HandleProcessCorruptedStateExceptions]
-        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+        protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
         {
-            if (A_0)
+            if (disposing)
             {
                 _destroyManagedMemory ();
             }
