@@ -202,8 +202,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        IntPtr native_arg = (IntPtr)arg;
-                        callbacks[i].onError (errCode, NativeHelpers.charPtrToString (errMsg), native_arg);
+                        callbacks[i].onError (errCode, NativeHelpers.charPtrToString (errMsg), (IntPtr)arg);
                     }
                 }
             }
@@ -219,8 +218,7 @@ namespace ManageLiteAV
                 {
                     if (callbacks[i] != null)
                     {
-                        IntPtr native_arg = (IntPtr)arg;
-                        callbacks[i].onWarning (warningCode, NativeHelpers.charPtrToString (warningMsg), native_arg);
+                        callbacks[i].onWarning (warningCode, NativeHelpers.charPtrToString (warningMsg), (IntPtr)arg);
                     }
                 }
             }
