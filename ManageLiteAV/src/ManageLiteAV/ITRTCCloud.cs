@@ -1283,7 +1283,7 @@ namespace ManageLiteAV
                 IntPtr px = new IntPtr(*((int*)frame + 1));
                 Marshal.Copy(px, audio_frame.data, 0, *((int*)frame + 2));
 
-                audio_frame.audioFormat = (TRTCAudioFrameFormat)(*(int*)frame); ;
+                audio_frame.audioFormat = (TRTCAudioFrameFormat)(*(int*)frame);
                 audio_frame.timestamp = (UInt64)(*((long*)frame + 3));
                 m_audioFrameCallback.onCapturedAudioFrame(audio_frame);
             }
@@ -1336,7 +1336,7 @@ namespace ManageLiteAV
 
                 IntPtr px = new IntPtr(*((int*)frame + 1));
                 Marshal.Copy(px, audio_frame.data, 0, *((int*)frame + 2));
-                audio_frame.audioFormat = (TRTCAudioFrameFormat)(*(int*)frame); ;
+                audio_frame.audioFormat = (TRTCAudioFrameFormat)(*(int*)frame);
                 audio_frame.timestamp = (UInt64)(*((long*)frame + 3));
                 m_audioFrameCallback.onPlayAudioFrame(audio_frame, frame_Key);
             }
