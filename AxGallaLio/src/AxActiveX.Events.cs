@@ -161,78 +161,78 @@ namespace AxGallaLio {
         /// </summary>
         internal void RaiseOnAfterOpenFile(object sender, System.EventArgs e)
         {
-            if ((this.a != null)) {
-                this.a(sender, e);
+            if ((this.afterOpenFile != null)) {
+                this.afterOpenFile(sender, e);
             }
         }
         
         internal void RaiseOnAfterCloseFile(object sender, System.EventArgs e)
         {
-            if ((this.b != null)) {
-                this.b(sender, e);
+            if ((this.afterCloseFile != null)) {
+                this.afterCloseFile(sender, e);
             }
         }
         
         internal void RaiseOnAfterControlReady(object sender, System.EventArgs e)
         {
-            if ((this.c != null)) {
-                this.c(sender, e);
+            if ((this.afterControlReady != null)) {
+                this.afterControlReady(sender, e);
             }
         }
         
         internal void RaiseOnAfterUploadFile(object sender, System.EventArgs e)
         {
-            if ((this.d != null)) {
-                this.d(sender, e);
+            if ((this.afterUploadFile != null)) {
+                this.afterUploadFile(sender, e);
             }
         }
         
         internal void RaiseOnAfterDelSignature(object sender, System.EventArgs e)
         {
-            if ((this.f != null)) {
-                this.f(sender, e);
+            if ((this.afterDelSignature != null)) {
+                this.afterDelSignature(sender, e);
             }
         }
         
         internal void RaiseOnAfterSignPDF(object sender, System.EventArgs e)
         {
-            if ((this.g != null)) {
-                this.g(sender, e);
+            if ((this.afterSignPDF != null)) {
+                this.afterSignPDF(sender, e);
             }
         }
         
         internal void RaiseOnAfterAutoChageView(object sender, System.EventArgs e)
         {
-            if ((this.h != null)) {
-                this.h(sender, e);
+            if ((this.afterAutoChageView != null)) {
+                this.afterAutoChageView(sender, e);
             }
         }
         
         internal void RaiseOnAfterNormalSealBtnDown(object sender, System.EventArgs e)
         {
-            if ((this.i != null)) {
-                this.i(sender, e);
+            if ((this.afterNormalSealBtnDown != null)) {
+                this.afterNormalSealBtnDown(sender, e);
             }
         }
         
         internal void RaiseOnAfterShow(object sender, System.EventArgs e)
         {
-            if ((this.j != null)) {
-                this.j(sender, e);
+            if ((this.afterShow != null)) {
+                this.afterShow(sender, e);
             }
         }
         
         internal void RaiseOnEp_AfterDelSignature(object sender, System.EventArgs e)
         {
-            if ((this.l != null)) {
-                this.l(sender, e);
+            if ((this.epAfterDelSignature != null)) {
+                this.epAfterDelSignature(sender, e);
             }
         }
         
         internal void RaiseOnEp_AfterSignPDF(object sender, System.EventArgs e)
         {
-            if ((this.m != null)) {
-                this.m(sender, e);
+            if ((this.epAfterSignPDF != null)) {
+                this.epAfterSignPDF(sender, e);
             }
         }
         
@@ -242,29 +242,29 @@ namespace AxGallaLio {
         /// </summary>
         internal void RaiseOnEp_AfterAddComment(object sender, _DXSPDFComSDKEpEvents_Ep_AfterAddCommentEvent e)
         {
-            if ((this.n != null)) {
-                this.n(sender, e);
+            if ((this.epAfterAddComment != null)) {
+                this.epAfterAddComment(sender, e);
             }
         }
         
         internal void RaiseOnEp_AfterDelComment(object sender, _DXSPDFComSDKEpEvents_Ep_AfterDelCommentEvent e)
         {
-            if ((this.o != null)) {
-                this.o(sender, e);
+            if ((this.epAfterDelComment != null)) {
+                this.epAfterDelComment(sender, e);
             }
         }
         
         internal void RaiseOnEp_AfterControlReady(object sender, System.EventArgs e)
         {
-            if ((this.p != null)) {
-                this.p(sender, e);
+            if ((this.epAfterControlReady != null)) {
+                this.epAfterControlReady(sender, e);
             }
         }
         
         internal void RaiseOnEp_AfterUpload(object sender, System.EventArgs e)
         {
-            if ((this.q != null)) {
-                this.q(sender, e);
+            if ((this.epAfterUpload != null)) {
+                this.epAfterUpload(sender, e);
             }
         }
         
@@ -274,15 +274,15 @@ namespace AxGallaLio {
         /// </summary>
         internal void RaiseOnAfterHyperlinkClicked(object sender, _DXSPDFComSDKEpEvents_AfterHyperlinkClickedEvent e)
         {
-            if ((this.r != null)) {
-                this.r(sender, e);
+            if ((this.afterHyperlinkClicked != null)) {
+                this.afterHyperlinkClicked(sender, e);
             }
         }
         
         internal void RaiseOnEp_AfterHyperlinkClicked(object sender, _DXSPDFComSDKEpEvents_Ep_AfterHyperlinkClickedEvent e)
         {
-            if ((this.s != null)) {
-                this.s(sender, e);
+            if ((this.epAfterHyperlinkClicked != null)) {
+                this.epAfterHyperlinkClicked(sender, e);
             }
         }
         
@@ -292,29 +292,29 @@ namespace AxGallaLio {
         /// </summary>
         internal void RaiseOnAfterSignPDF_Param(object sender, _DXSPDFComSDKEpEvents_AfterSignPDF_ParamEvent e)
         {
-            if ((this.t != null)) {
-                this.t(sender, e);
+            if ((this.afterSignPDFParam != null)) {
+                this.afterSignPDFParam(sender, e);
             }
         }
         
         internal void RaiseOnAfterAddComment(object sender, _DXSPDFComSDKEpEvents_AfterAddCommentEvent e)
         {
-            if ((this.u != null)) {
-                this.u(sender, e);
+            if ((this.afterAddComment != null)) {
+                this.afterAddComment(sender, e);
             }
         }
         
         internal void RaiseOnAfterDeleteComment(object sender, _DXSPDFComSDKEpEvents_AfterDeleteCommentEvent e)
         {
-            if ((this.v != null)) {
-                this.v(sender, e);
+            if ((this.afterDeleteComment != null)) {
+                this.afterDeleteComment(sender, e);
             }
         }
         
         internal void RaiseOnAfterUpdateCommentInfo(object sender, _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEvent e)
         {
-            if ((this.w != null)) {
-                this.w(sender, e);
+            if ((this.afterUpdateCommentInfo != null)) {
+                this.afterUpdateCommentInfo(sender, e);
             }
         }
     }

@@ -17,28 +17,28 @@ namespace AxGallaLio {
         // Connects eventMulticaster to the control's connection point; DetachSink disconnects it.
         private System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
         
-        // Handler fields, read by the Raise method of the event named beside each.
-        private System.EventHandler a; // AfterOpenFile
-        private System.EventHandler b; // AfterCloseFile
-        private System.EventHandler c; // AfterControlReady
-        private System.EventHandler d; // AfterUploadFile
-        private System.EventHandler f; // AfterDelSignature
-        private System.EventHandler g; // AfterSignPDF
-        private System.EventHandler h; // AfterAutoChageView
-        private System.EventHandler i; // AfterNormalSealBtnDown
-        private System.EventHandler j; // AfterShow
-        private System.EventHandler l; // Ep_AfterDelSignature
-        private System.EventHandler m; // Ep_AfterSignPDF
-        private _DXSPDFComSDKEpEvents_Ep_AfterAddCommentEventHandler n; // Ep_AfterAddComment
-        private _DXSPDFComSDKEpEvents_Ep_AfterDelCommentEventHandler o; // Ep_AfterDelComment
-        private System.EventHandler p; // Ep_AfterControlReady
-        private System.EventHandler q; // Ep_AfterUpload
-        private _DXSPDFComSDKEpEvents_AfterHyperlinkClickedEventHandler r; // AfterHyperlinkClicked
-        private _DXSPDFComSDKEpEvents_Ep_AfterHyperlinkClickedEventHandler s; // Ep_AfterHyperlinkClicked
-        private _DXSPDFComSDKEpEvents_AfterSignPDF_ParamEventHandler t; // AfterSignPDF_Param
-        private _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler u; // AfterAddComment
-        private _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler v; // AfterDeleteComment
-        private _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler w; // AfterUpdateCommentInfo
+        // Handler fields, read by the Raise method of the event of the same name.
+        private System.EventHandler afterOpenFile;
+        private System.EventHandler afterCloseFile;
+        private System.EventHandler afterControlReady;
+        private System.EventHandler afterUploadFile;
+        private System.EventHandler afterDelSignature;
+        private System.EventHandler afterSignPDF;
+        private System.EventHandler afterAutoChageView;
+        private System.EventHandler afterNormalSealBtnDown;
+        private System.EventHandler afterShow;
+        private System.EventHandler epAfterDelSignature;
+        private System.EventHandler epAfterSignPDF;
+        private _DXSPDFComSDKEpEvents_Ep_AfterAddCommentEventHandler epAfterAddComment;
+        private _DXSPDFComSDKEpEvents_Ep_AfterDelCommentEventHandler epAfterDelComment;
+        private System.EventHandler epAfterControlReady;
+        private System.EventHandler epAfterUpload;
+        private _DXSPDFComSDKEpEvents_AfterHyperlinkClickedEventHandler afterHyperlinkClicked;
+        private _DXSPDFComSDKEpEvents_Ep_AfterHyperlinkClickedEventHandler epAfterHyperlinkClicked;
+        private _DXSPDFComSDKEpEvents_AfterSignPDF_ParamEventHandler afterSignPDFParam;
+        private _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler afterAddComment;
+        private _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler afterDeleteComment;
+        private _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler afterUpdateCommentInfo;
         
         public AxActiveX() : 
                 base("358327d8-b2c5-402f-b1f5-dd89faa68bff") {
@@ -46,190 +46,190 @@ namespace AxGallaLio {
         
         public event System.EventHandler AfterOpenFile {
             add {
-                this.a += value;
+                this.afterOpenFile += value;
             }
             remove {
-                this.a -= value;
+                this.afterOpenFile -= value;
             }
         }
         
         public event System.EventHandler AfterCloseFile {
             add {
-                this.b += value;
+                this.afterCloseFile += value;
             }
             remove {
-                this.b -= value;
+                this.afterCloseFile -= value;
             }
         }
         
         public event System.EventHandler AfterControlReady {
             add {
-                this.c += value;
+                this.afterControlReady += value;
             }
             remove {
-                this.c -= value;
+                this.afterControlReady -= value;
             }
         }
         
         public event System.EventHandler AfterUploadFile {
             add {
-                this.d += value;
+                this.afterUploadFile += value;
             }
             remove {
-                this.d -= value;
+                this.afterUploadFile -= value;
             }
         }
         
         public event System.EventHandler AfterDelSignature {
             add {
-                this.f += value;
+                this.afterDelSignature += value;
             }
             remove {
-                this.f -= value;
+                this.afterDelSignature -= value;
             }
         }
         
         public event System.EventHandler AfterSignPDF {
             add {
-                this.g += value;
+                this.afterSignPDF += value;
             }
             remove {
-                this.g -= value;
+                this.afterSignPDF -= value;
             }
         }
         
         public event System.EventHandler AfterAutoChageView {
             add {
-                this.h += value;
+                this.afterAutoChageView += value;
             }
             remove {
-                this.h -= value;
+                this.afterAutoChageView -= value;
             }
         }
         
         public event System.EventHandler AfterNormalSealBtnDown {
             add {
-                this.i += value;
+                this.afterNormalSealBtnDown += value;
             }
             remove {
-                this.i -= value;
+                this.afterNormalSealBtnDown -= value;
             }
         }
         
         public event System.EventHandler AfterShow {
             add {
-                this.j += value;
+                this.afterShow += value;
             }
             remove {
-                this.j -= value;
+                this.afterShow -= value;
             }
         }
         
         public event System.EventHandler Ep_AfterDelSignature {
             add {
-                this.l += value;
+                this.epAfterDelSignature += value;
             }
             remove {
-                this.l -= value;
+                this.epAfterDelSignature -= value;
             }
         }
         
         public event System.EventHandler Ep_AfterSignPDF {
             add {
-                this.m += value;
+                this.epAfterSignPDF += value;
             }
             remove {
-                this.m -= value;
+                this.epAfterSignPDF -= value;
             }
         }
         
         public event _DXSPDFComSDKEpEvents_Ep_AfterAddCommentEventHandler Ep_AfterAddComment {
             add {
-                this.n += value;
+                this.epAfterAddComment += value;
             }
             remove {
-                this.n -= value;
+                this.epAfterAddComment -= value;
             }
         }
         
         public event _DXSPDFComSDKEpEvents_Ep_AfterDelCommentEventHandler Ep_AfterDelComment {
             add {
-                this.o += value;
+                this.epAfterDelComment += value;
             }
             remove {
-                this.o -= value;
+                this.epAfterDelComment -= value;
             }
         }
         
         public event System.EventHandler Ep_AfterControlReady {
             add {
-                this.p += value;
+                this.epAfterControlReady += value;
             }
             remove {
-                this.p -= value;
+                this.epAfterControlReady -= value;
             }
         }
         
         public event System.EventHandler Ep_AfterUpload {
             add {
-                this.q += value;
+                this.epAfterUpload += value;
             }
             remove {
-                this.q -= value;
+                this.epAfterUpload -= value;
             }
         }
         
         public event _DXSPDFComSDKEpEvents_AfterHyperlinkClickedEventHandler AfterHyperlinkClicked {
             add {
-                this.r += value;
+                this.afterHyperlinkClicked += value;
             }
             remove {
-                this.r -= value;
+                this.afterHyperlinkClicked -= value;
             }
         }
         
         public event _DXSPDFComSDKEpEvents_Ep_AfterHyperlinkClickedEventHandler Ep_AfterHyperlinkClicked {
             add {
-                this.s += value;
+                this.epAfterHyperlinkClicked += value;
             }
             remove {
-                this.s -= value;
+                this.epAfterHyperlinkClicked -= value;
             }
         }
         
         public event _DXSPDFComSDKEpEvents_AfterSignPDF_ParamEventHandler AfterSignPDF_Param {
             add {
-                this.t += value;
+                this.afterSignPDFParam += value;
             }
             remove {
-                this.t -= value;
+                this.afterSignPDFParam -= value;
             }
         }
         
         public event _DXSPDFComSDKEpEvents_AfterAddCommentEventHandler AfterAddComment {
             add {
-                this.u += value;
+                this.afterAddComment += value;
             }
             remove {
-                this.u -= value;
+                this.afterAddComment -= value;
             }
         }
         
         public event _DXSPDFComSDKEpEvents_AfterDeleteCommentEventHandler AfterDeleteComment {
             add {
-                this.v += value;
+                this.afterDeleteComment += value;
             }
             remove {
-                this.v -= value;
+                this.afterDeleteComment -= value;
             }
         }
         
         public event _DXSPDFComSDKEpEvents_AfterUpdateCommentInfoEventHandler AfterUpdateCommentInfo {
             add {
-                this.w += value;
+                this.afterUpdateCommentInfo += value;
             }
             remove {
-                this.w -= value;
+                this.afterUpdateCommentInfo -= value;
             }
         }
     }
