@@ -4,7 +4,7 @@ namespace AxGallaLio {
     
     
     /// <summary>
-    /// ActiveXhosting class===============BEGIN CLSID============{358327D8-B2C5-402f-B1F5-DD89FAA68BFF}
+    /// ActiveX hosting class for GallaLio.ActiveXClass, CLSID {358327D8-B2C5-402f-B1F5-DD89FAA68BFF}
     /// </summary>
     public partial class AxActiveX : System.Windows.Forms.AxHost {
         

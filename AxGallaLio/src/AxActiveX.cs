@@ -1,6 +1,6 @@
 namespace AxGallaLio {
     /// <summary> 
-    /// Wrapper class for the ActiveX control-- GallaLio.OBDAZAComSDKEp
+    /// Wrapper class for the ActiveX control-- GallaLio._DXSPDFComSDKEp
     /// </summary>
     public partial class AxActiveX : System.Windows.Forms.AxHost {
 		
