@@ -27,8 +27,7 @@ namespace AxGallaLio {
             }
             // pBuffer, size and password are forwarded as given. The returned flag is the
             // control's own result for the open.
-            bool p = ocx.OpenMemFile(pBuffer, size, password);
-            return p;
+            return ocx.OpenMemFile(pBuffer, size, password);
         }
         
         /// <SEE cref="P:GallaLio._DXSPDFComSDKEp.FindNext"/>
@@ -40,8 +39,7 @@ namespace AxGallaLio {
             }
             // bSearchDown picks the direction. The result is whatever the control reports for this
             // step of the search.
-            bool p = ocx.FindNext(bSearchDown);
-            return p;
+            return ocx.FindNext(bSearchDown);
         }
         
         /// <SEE cref="P:GallaLio._DXSPDFComSDKEp.GoForwardStack"/>
@@ -52,8 +50,7 @@ namespace AxGallaLio {
             }
             // Callers can check ExistForwardStack first. This call returns the control's own
             // success flag either way.
-            bool p = ocx.GoForwardStack();
-            return p;
+            return ocx.GoForwardStack();
         }
         
         /// <SEE cref="P:GallaLio._DXSPDFComSDKEp.GoBackwardStack"/>
@@ -63,8 +60,7 @@ namespace AxGallaLio {
                 throw new AxHost.InvalidActiveXStateException("GoBackwardStack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
             // Moves back one entry in the control's history and returns its success flag.
-            bool p = ocx.GoBackwardStack();
-            return p;
+            return ocx.GoBackwardStack();
         }
         
         /// <SEE cref="P:GallaLio._DXSPDFComSDKEp.ExistForwardStack"/>
@@ -74,8 +70,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExistForwardStack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = ocx.ExistForwardStack();
-            return p;
+            return ocx.ExistForwardStack();
         }
         
         /// <SEE cref="P:GallaLio._DXSPDFComSDKEp.ExistBackwardStack"/>
@@ -84,8 +79,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("ExistBackwardStack", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool p = ocx.ExistBackwardStack();
-            return p;
+            return ocx.ExistBackwardStack();
         }
         
         /// <SEE cref="P:GallaLio._DXSPDFComSDKEp.PrintWithDialog"/>
@@ -112,8 +106,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new AxHost.InvalidActiveXStateException("CountTools", AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short p = ocx.CountTools();
-            return p;
+            return ocx.CountTools();
         }
         
         
