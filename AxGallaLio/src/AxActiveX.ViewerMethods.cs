@@ -23,9 +23,7 @@ namespace AxGallaLio
 			}
 			// aPageNo is passed as a string, not a number. How it is parsed and what the short
 			// result means are decided by the component alone.
-			short _ret_val_ = ocx.CaCheckSign(aPageNo,aSignType);
-	
-			return _ret_val_;
+			return ocx.CaCheckSign(aPageNo,aSignType);
 		}
 		
 		public virtual short XSGotoBookMarkByBookMarkName(string strBookMarkName)
@@ -35,9 +33,7 @@ namespace AxGallaLio
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoBookMarkByBookMarkName",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The name is passed unchanged; compare with the NoSensitive variant further down.
-			short _ret_val_ = ocx.XSGotoBookMarkByBookMarkName(strBookMarkName);
-	
-			return _ret_val_;
+			return ocx.XSGotoBookMarkByBookMarkName(strBookMarkName);
 		}
 		
 		public virtual short XSShowFullScreen(short nMode)
@@ -46,9 +42,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSShowFullScreen",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short _ret_val_ = ocx.XSShowFullScreen(nMode);
 	
-			return _ret_val_;
+			return ocx.XSShowFullScreen(nMode);
 		}
 		
 		/// <summary>
@@ -62,9 +57,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetAllLinksName",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _ret_val_ = ocx.XSGetAllLinksName(nIndex);
 	
-			return _ret_val_;
+			return ocx.XSGetAllLinksName(nIndex);
 		}
 		
 		public virtual short XSGotoBookMarkByBookMarkNameNoSensitive(string strBookMarkName)
@@ -73,9 +67,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoBookMarkByBookMarkNameNoSensitive",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short _ret_val_ = ocx.XSGotoBookMarkByBookMarkNameNoSensitive(strBookMarkName);
 	
-			return _ret_val_;
+			return ocx.XSGotoBookMarkByBookMarkNameNoSensitive(strBookMarkName);
 		}
 		
 		/// <summary>
@@ -88,9 +81,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoPageByNoteInfo",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _ret_val_ = ocx.XSGotoPageByNoteInfo(nPageNo,posX,posY);
 	
-			return _ret_val_;
+			return ocx.XSGotoPageByNoteInfo(nPageNo,posX,posY);
 		}
 		
 		public virtual string GetToolByIndex(short nIndex)
@@ -99,9 +91,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetToolByIndex",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _ret_val_ = ocx.GetToolByIndex(nIndex);
 	
-			return _ret_val_;
+			return ocx.GetToolByIndex(nIndex);
 		}
 		
 		/// <summary>
@@ -137,9 +128,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportFormToFDFFile",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.ExportFormToFDFFile(fDFFileName);
 	
-			return _ret_val_;
+			return ocx.ExportFormToFDFFile(fDFFileName);
 		}
 		
 		public virtual bool ImportFormFromFDFFile(string fDFFileName)
@@ -148,9 +138,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportFormFromFDFFile",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.ImportFormFromFDFFile(fDFFileName);
 	
-			return _ret_val_;
+			return ocx.ImportFormFromFDFFile(fDFFileName);
 		}
 		
 		public virtual void Save()
@@ -171,9 +160,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFirst",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.FindFirst(search_string,bMatchCase,bMatchWholeWord);
 	
-			return _ret_val_;
+			return ocx.FindFirst(search_string,bMatchCase,bMatchWholeWord);
 		}
 		
 		public virtual void SearchAndHighlightAllTextOnPage(string searchstring,bool bMatchCase,bool bMatchWholeWord,int pageNo)
@@ -204,9 +192,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenCustomFile",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.OpenCustomFile(password);
 	
-			return _ret_val_;
+			return ocx.OpenCustomFile(password);
 		}
 		
 		public virtual void ShowFormFieldsMessageBar(bool bShow)
@@ -224,9 +211,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageText",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _ret_val_ = ocx.GetPageText(nPageIndex);
 	
-			return _ret_val_;
+			return ocx.GetPageText(nPageIndex);
 		}
 		
 		/// <summary>
@@ -239,9 +225,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddImageObject",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.AddImageObject(nPageIndex,left,bottom,width,height,bmpFileName,alpha,rotate);
 	
-			return _ret_val_;
+			return ocx.AddImageObject(nPageIndex,left,bottom,width,height,bmpFileName,alpha,rotate);
 		}
 		
 		/// <summary>
@@ -254,9 +239,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFormFieldsTextFirst",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.FindFormFieldsTextFirst(searchstring,bMatchCase);
 	
-			return _ret_val_;
+			return ocx.FindFormFieldsTextFirst(searchstring,bMatchCase);
 		}
 		
 		public virtual bool FindFormFieldsTextNext()
@@ -265,9 +249,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFormFieldsTextNext",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.FindFormFieldsTextNext();
 	
-			return _ret_val_;
+			return ocx.FindFormFieldsTextNext();
 		}
 		
 		public virtual bool SubmitForm(string csDestination)
@@ -276,9 +259,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SubmitForm",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.SubmitForm(csDestination);
 	
-			return _ret_val_;
+			return ocx.SubmitForm(csDestination);
 		}
 		
 		/// <summary>
@@ -291,9 +273,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenBuffer",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.OpenBuffer(vBuffer,size,password);
 	
-			return _ret_val_;
+			return ocx.OpenBuffer(vBuffer,size,password);
 		}
 		
 		public virtual bool ExportAnnotsToFDFFile(string fDFFileName)
@@ -302,9 +283,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportAnnotsToFDFFile",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.ExportAnnotsToFDFFile(fDFFileName);
 	
-			return _ret_val_;
+			return ocx.ExportAnnotsToFDFFile(fDFFileName);
 		}
 		
 		public virtual bool ImportAnnotsFromFDFFile(string fDFFileName)
@@ -313,9 +293,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ImportAnnotsFromFDFFile",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.ImportAnnotsFromFDFFile(fDFFileName);
 	
-			return _ret_val_;
+			return ocx.ImportAnnotsFromFDFFile(fDFFileName);
 		}
 		
 		/// <summary>
@@ -328,9 +307,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("CountHyperLinks",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short _ret_val_ = ocx.CountHyperLinks(nPageIndex);
 	
-			return _ret_val_;
+			return ocx.CountHyperLinks(nPageIndex);
 		}
 		
 		public virtual void HighlightHyperLink(short nPageIndex,short nLinkIndex)
@@ -348,9 +326,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSelectedText",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _ret_val_ = ocx.GetSelectedText();
 	
-			return _ret_val_;
+			return ocx.GetSelectedText();
 		}
 		
 		public virtual void ShowDocumentInfoDialog()
@@ -422,9 +399,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetDocPermissions",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _ret_val_ = ocx.GetDocPermissions();
 	
-			return _ret_val_;
+			return ocx.GetDocPermissions();
 		}
 		
 		public virtual int GetVisibleLeftTopPage()
@@ -433,9 +409,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetVisibleLeftTopPage",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _ret_val_ = ocx.GetVisibleLeftTopPage();
 	
-			return _ret_val_;
+			return ocx.GetVisibleLeftTopPage();
 		}
 		
 		public virtual void SetBDrawAnnot(bool bDrawAnnot)
@@ -453,9 +428,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("IsDualPage",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.IsDualPage(pageIndex);
 	
-			return _ret_val_;
+			return ocx.IsDualPage(pageIndex);
 		}
 		
 		public virtual bool AddWaterMark(short page,string @string,float left,float bottom,short fontsize,uint fontcolor,short textmode,short alpha,short rotate)
@@ -464,9 +438,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddWaterMark",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.AddWaterMark(page,@string,left,bottom,fontsize,fontcolor,textmode,alpha,rotate);
 	
-			return _ret_val_;
+			return ocx.AddWaterMark(page,@string,left,bottom,fontsize,fontcolor,textmode,alpha,rotate);
 		}
 		
 		/// <summary>
@@ -478,9 +451,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ExportPagesToPDF",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.ExportPagesToPDF(lpszPDFFileName,lpszPageRangeString);
 	
-			return _ret_val_;
+			return ocx.ExportPagesToPDF(lpszPDFFileName,lpszPageRangeString);
 		}
 		
 		/// <summary>
@@ -493,14 +465,12 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetBitmap",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _ret_val_ = ocx.GetBitmap(nPageIndex,pixelWidth,pixelHeight,rectLeft,rectTop,rectRight,rectBottom,pixelFormat);
 	
-			return _ret_val_;
+			return ocx.GetBitmap(nPageIndex,pixelWidth,pixelHeight,rectLeft,rectTop,rectRight,rectBottom,pixelFormat);
 		}
 		
 		/// <summary>
-		/// The explicit cast fixes this wrapper's return type at float. If the component's value is
-		/// wider, it is narrowed here and precision beyond float is lost.
+		/// The component's float height is returned as is, with no conversion on this side.
 		/// </summary>
 		public virtual float GetPageHeight(short nPageIndex)
 		{
@@ -508,14 +478,12 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageHeight",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			float _ret_val_ = (float)ocx.GetPageHeight(nPageIndex);
 	
-			return _ret_val_;
+			return ocx.GetPageHeight(nPageIndex);
 		}
 		
 		/// <summary>
-		/// This is the same narrowing cast as GetPageHeight, so width and height always come back
-		/// at the same precision.
+		/// The width comes back as the component's float, at the same precision as GetPageHeight.
 		/// </summary>
 		public virtual float GetPageWidth(short nPageIndex)
 		{
@@ -523,9 +491,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageWidth",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			float _ret_val_ = (float)ocx.GetPageWidth(nPageIndex);
 	
-			return _ret_val_;
+			return ocx.GetPageWidth(nPageIndex);
 		}
 		
 		public virtual void GoToNextPage()
@@ -587,9 +554,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetLogFile",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.SetLogFile(filepath);
 	
-			return _ret_val_;
+			return ocx.SetLogFile(filepath);
 		}
 		
 		public virtual void SetFacingCoverLeft(bool bLeft)
@@ -625,9 +591,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("EnableToolTip",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.EnableToolTip(bEnable);
 	
-			return _ret_val_;
+			return ocx.EnableToolTip(bEnable);
 		}
 		
 		/// <summary>
@@ -640,9 +605,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFtpFile",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.OpenFtpFile(ftpName,userName,userPassword,port,filepath,filePassword,passive);
 	
-			return _ret_val_;
+			return ocx.OpenFtpFile(ftpName,userName,userPassword,port,filepath,filePassword,passive);
 		}
 		
 		/// <summary>
@@ -655,9 +619,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurFileToFTP",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.UploadCurFileToFTP(ftpName,userName,userPassword,port,filepath);
 	
-			return _ret_val_;
+			return ocx.UploadCurFileToFTP(ftpName,userName,userPassword,port,filepath);
 		}
 		
 		public virtual bool SetPDFMeasureUnit(short nType)
@@ -666,9 +629,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPDFMeasureUnit",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.SetPDFMeasureUnit(nType);
 	
-			return _ret_val_;
+			return ocx.SetPDFMeasureUnit(nType);
 		}
 		
 		/// <summary>
@@ -694,9 +656,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserPassword",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.SetUserPassword(lpszNewValue);
 	
-			return _ret_val_;
+			return ocx.SetUserPassword(lpszNewValue);
 		}
 		
 		/// <summary>
@@ -708,9 +669,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetUserPermission",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.SetUserPermission(dwPermission);
 	
-			return _ret_val_;
+			return ocx.SetUserPermission(dwPermission);
 		}
 		
 		public virtual bool SetOwnerPassword(string lpszNewValue)
@@ -719,9 +679,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetOwnerPassword",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.SetOwnerPassword(lpszNewValue);
 	
-			return _ret_val_;
+			return ocx.SetOwnerPassword(lpszNewValue);
 		}
 		
 		/// <summary>
@@ -733,9 +692,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentWnd",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _ret_val_ = ocx.GetCurrentWnd();
 	
-			return _ret_val_;
+			return ocx.GetCurrentWnd();
 		}
 		
 		public virtual int GetCtrlInstance()
@@ -744,9 +702,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCtrlInstance",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _ret_val_ = ocx.GetCtrlInstance();
 	
-			return _ret_val_;
+			return ocx.GetCtrlInstance();
 		}
 		
 		public virtual bool GetPanelStatus()
@@ -755,9 +712,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPanelStatus",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.GetPanelStatus();
 	
-			return _ret_val_;
+			return ocx.GetPanelStatus();
 		}
 		
 		public virtual void UnLockActiveXEx(string lpFolderName)
@@ -775,9 +731,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowNavPanelByString",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.ShowNavPanelByString(lpszPanelName);
 	
-			return _ret_val_;
+			return ocx.ShowNavPanelByString(lpszPanelName);
 		}
 		
 		/// <summary>
@@ -790,9 +745,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("FindFirstEx",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.FindFirstEx(search_string,bMatchCase,bMatchWholeWord);
 	
-			return _ret_val_;
+			return ocx.FindFirstEx(search_string,bMatchCase,bMatchWholeWord);
 		}
 		
 		public virtual void SetModulePath(string lpFolderName)
@@ -810,9 +764,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurFileToFTPEx",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.UploadCurFileToFTPEx(filepath);
 	
-			return _ret_val_;
+			return ocx.UploadCurFileToFTPEx(filepath);
 		}
 		
 		/// <summary>
@@ -825,9 +778,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddQRCode",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int _ret_val_ = ocx.AddQRCode(numStr,nPageIndex,left,bottom,picHeight,picWidth,alpha,rotate);
 	
-			return _ret_val_;
+			return ocx.AddQRCode(numStr,nPageIndex,left,bottom,picHeight,picWidth,alpha,rotate);
 		}
 		
 		public virtual void GoToFirstPage()
@@ -854,9 +806,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToPageFromBookMark",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.GoToPageFromBookMark(strBookMarkString);
 	
-			return _ret_val_;
+			return ocx.GoToPageFromBookMark(strBookMarkString);
 		}
 		
 		/// <summary>
@@ -882,9 +833,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromSearchType",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.AddSignatureFromSearchType(strFindText,nSignatureIndex,strUsbkeyPassword);
 	
-			return _ret_val_;
+			return ocx.AddSignatureFromSearchType(strFindText,nSignatureIndex,strUsbkeyPassword);
 		}
 		
 		public virtual bool AddSignatureFromHandWriteType(short nPageIndex,float dbXAxisCoordinate,float dbYAxisCoordinate)
@@ -893,9 +843,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromHandWriteType",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.AddSignatureFromHandWriteType(nPageIndex,dbXAxisCoordinate,dbYAxisCoordinate);
 	
-			return _ret_val_;
+			return ocx.AddSignatureFromHandWriteType(nPageIndex,dbXAxisCoordinate,dbYAxisCoordinate);
 		}
 		
 		/// <summary>
@@ -908,9 +857,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertDataToFile",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.ConvertDataToFile(strBaseCode64,strFileName);
 	
-			return _ret_val_;
+			return ocx.ConvertDataToFile(strBaseCode64,strFileName);
 		}
 		
 		public virtual string GetCurrentFilePath()
@@ -919,9 +867,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentFilePath",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _ret_val_ = ocx.GetCurrentFilePath();
 	
-			return _ret_val_;
+			return ocx.GetCurrentFilePath();
 		}
 		
 		public virtual void InitLockFile(bool bIsLock)
@@ -948,9 +895,8 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromDialog",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool _ret_val_ = ocx.AddSignatureFromDialog(nSignatureType,strUsbkeyPassword);
 	
-			return _ret_val_;
+			return ocx.AddSignatureFromDialog(nSignatureType,strUsbkeyPassword);
 		}
 		
 		public virtual void VerifyAllSignature()
@@ -972,8 +918,7 @@ namespace AxGallaLio
 			{
 				 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFileData",System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string _ret_val_ = ocx.GetFileData();
 	
-			return _ret_val_;
+			return ocx.GetFileData();
 		}	}
 	}
