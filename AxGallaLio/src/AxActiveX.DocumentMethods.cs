@@ -23,11 +23,7 @@ namespace AxGallaLio {
                 // points at the right call. Keep it in step if the method is renamed.
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("UploadCurrentFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            // The result is stored in a local before it is returned, the same shape every
-            // value-returning wrapper here uses. This gives one place to inspect or adjust the
-            // value.
-            bool retVal =  this.ocx.UploadCurrentFile(ftpName, userName, userPassword, port, filepath);
-            return retVal;
+            return this.ocx.UploadCurrentFile(ftpName, userName, userPassword, port, filepath);
         }
         
         /// <summary>
@@ -50,8 +46,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddTimeStampSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.AddTimeStampSignature(strUnit, strSealName, strUserName, strDeletePassword, strUSBKEYNO, strPicPath, x, y);
-            return retVal;
+            return this.ocx.AddTimeStampSignature(strUnit, strSealName, strUserName, strDeletePassword, strUSBKEYNO, strPicPath, x, y);
         }
         
         /// <summary>
@@ -63,16 +58,14 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InitPrint", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.InitPrint(bEnablePrint);
-            return retVal;
+            return this.ocx.InitPrint(bEnablePrint);
         }
         
         public virtual bool InitPrintSignature(bool bEnablePrint) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("InitPrintSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.InitPrintSignature(bEnablePrint);
-            return retVal;
+            return this.ocx.InitPrintSignature(bEnablePrint);
         }
         
         /// <summary>
@@ -94,8 +87,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignActiveXVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetSignActiveXVersion();
-            return retVal;
+            return this.ocx.GetSignActiveXVersion();
         }
         
         public virtual void InitUsbKeyState(bool bEnableUsbKey) {
@@ -120,8 +112,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("OpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.OpenFile(file_path, password);
-            return retVal;
+            return this.ocx.OpenFile(file_path, password);
         }
         
         public virtual void SaveAs(string strFileName) {
@@ -140,8 +131,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromNormalType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromNormalType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         /// <summary>
@@ -152,8 +142,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("VerifySignatureState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.VerifySignatureState(nSignatureIndex);
-            return retVal;
+            return this.ocx.VerifySignatureState(nSignatureIndex);
         }
         
         /// <summary>
@@ -165,8 +154,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromNormalTypeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal =  this.ocx.AddSignatureFromNormalTypeEx(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromNormalTypeEx(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         /// <summary>
@@ -188,8 +176,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddSignatureFromNormalType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSAddSignatureFromNormalType(lPageIndex, xPos, yPos, keyPwd);
-            return retVal;
+            return this.ocx.XSAddSignatureFromNormalType(lPageIndex, xPos, yPos, keyPwd);
         }
         
         /// <summary>
@@ -200,24 +187,21 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSOpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSOpenFile(file_path, password);
-            return retVal;
+            return this.ocx.XSOpenFile(file_path, password);
         }
         
         public virtual short ChangeSkin(short nIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ChangeSkin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.ChangeSkin(nIndex);
-            return retVal;
+            return this.ocx.ChangeSkin(nIndex);
         }
         
         public virtual int GetPageCounts() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageCounts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetPageCounts();
-            return retVal;
+            return this.ocx.GetPageCounts();
         }
         
         /// <summary>
@@ -238,8 +222,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPageSealCounts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.GetPageSealCounts(nPageIndex, nFlag);
-            return retVal;
+            return this.ocx.GetPageSealCounts(nPageIndex, nFlag);
         }
         
         /// <summary>
@@ -261,8 +244,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentSignatureCount", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.GetCurrentSignatureCount();
-            return retVal;
+            return this.ocx.GetCurrentSignatureCount();
         }
         
         /// <summary>
@@ -272,8 +254,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSOpenFileEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSOpenFileEx(file_path, password);
-            return retVal;
+            return this.ocx.XSOpenFileEx(file_path, password);
         }
         
         public virtual void XSCloseFileEx() {
@@ -291,16 +272,14 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSVerifySignatureState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSVerifySignatureState(lIndex);
-            return retVal;
+            return this.ocx.XSVerifySignatureState(lIndex);
         }
         
         public virtual int XSPrintFile() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPrintFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSPrintFile();
-            return retVal;
+            return this.ocx.XSPrintFile();
         }
         
         /// <summary>
@@ -318,16 +297,14 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.XSGetSignature();
-            return retVal;
+            return this.ocx.XSGetSignature();
         }
         
         public virtual string GetCurVersion() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.GetCurVersion();
-            return retVal;
+            return this.ocx.GetCurVersion();
         }
         
         public virtual void ShowToolBar(bool bShow) {
@@ -405,8 +382,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSServerSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSServerSignature(nPageIndex, nStartPos, nEndPos, strPicBase64Code);
-            return retVal;
+            return this.ocx.XSServerSignature(nPageIndex, nStartPos, nEndPos, strPicBase64Code);
         }
         
         /// <summary>
@@ -416,8 +392,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSAddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return retVal;
+            return this.ocx.XSAddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
         
         /// <summary>
@@ -428,8 +403,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSAddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency);
-            return retVal;
+            return this.ocx.XSAddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency);
         }
         
         /// <summary>
@@ -450,8 +424,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddQRCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSAddQRCode(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency);
-            return retVal;
+            return this.ocx.XSAddQRCode(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency);
         }
         
         /// <summary>
@@ -473,8 +446,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            uint retVal =  this.ocx.XSFindTxtAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.XSFindTxtAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword);
         }
         
         /// <summary>
@@ -484,8 +456,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignatureEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSFindTxtAddSignatureEx(strTxt, nSignatureIndex, strUsbkeyPassword, nParam);
-            return retVal;
+            return this.ocx.XSFindTxtAddSignatureEx(strTxt, nSignatureIndex, strUsbkeyPassword, nParam);
         }
         
         /// <summary>
@@ -496,8 +467,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignature2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSFindTxtAddSignature2(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
-            return retVal;
+            return this.ocx.XSFindTxtAddSignature2(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
         }
         
         /// <summary>
@@ -508,8 +478,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSConvertPDFToBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.XSConvertPDFToBase64();
-            return retVal;
+            return this.ocx.XSConvertPDFToBase64();
         }
         
         /// <summary>
@@ -520,24 +489,21 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ConvertBase64ToPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.ConvertBase64ToPDF(strBs64Data, strFileName);
-            return retVal;
+            return this.ocx.ConvertBase64ToPDF(strBs64Data, strFileName);
         }
         
         public virtual string XSReadUserName() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadUserName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.XSReadUserName();
-            return retVal;
+            return this.ocx.XSReadUserName();
         }
         
         public virtual int XSFindTxtAddSignature3(string strTxt, short nSignatureIndex, string strUsbkeyPassword, short nParam, int nDeltaPos) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAddSignature3", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSFindTxtAddSignature3(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
-            return retVal;
+            return this.ocx.XSFindTxtAddSignature3(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos);
         }
         
         /// <summary>
@@ -547,8 +513,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSVerifyUserPin", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSVerifyUserPin(strUserPin);
-            return retVal;
+            return this.ocx.XSVerifyUserPin(strUserPin);
         }
         
         public virtual void XSSetUI(int lValue) {
@@ -566,24 +531,21 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadAllSealInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.XSReadAllSealInfo();
-            return retVal;
+            return this.ocx.XSReadAllSealInfo();
         }
         
         public virtual int XSShowSealDlg() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSShowSealDlg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSShowSealDlg();
-            return retVal;
+            return this.ocx.XSShowSealDlg();
         }
         
         public virtual string XSReadDocName() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadDocName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.XSReadDocName();
-            return retVal;
+            return this.ocx.XSReadDocName();
         }
         
         /// <summary>
@@ -593,8 +555,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPrintPDFNoUI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSPrintPDFNoUI(strName);
-            return retVal;
+            return this.ocx.XSPrintPDFNoUI(strName);
         }
         
         /// <summary>
@@ -604,16 +565,14 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSPrintFile2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSPrintFile2(bFirst, strName);
-            return retVal;
+            return this.ocx.XSPrintFile2(bFirst, strName);
         }
         
         public virtual short SetSignatureStyle(short nSignatureStyle) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSignatureStyle", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.SetSignatureStyle(nSignatureStyle);
-            return retVal;
+            return this.ocx.SetSignatureStyle(nSignatureStyle);
         }
         
         /// <summary>
@@ -623,8 +582,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadAllSealInfoFromPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.XSReadAllSealInfoFromPDF(nParam);
-            return retVal;
+            return this.ocx.XSReadAllSealInfoFromPDF(nParam);
         }
         
         public virtual void SetShowMode(short nMode) {
@@ -655,8 +613,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Zoom", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Zoom(nParam, nParam2);
-            return retVal;
+            return this.ocx.Zoom(nParam, nParam2);
         }
         
         /// <summary>
@@ -667,8 +624,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Roate", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.Roate(nParam);
-            return retVal;
+            return this.ocx.Roate(nParam);
         }
         
         /// <summary>
@@ -679,32 +635,28 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddQRCode2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSAddQRCode2(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency, fZoom);
-            return retVal;
+            return this.ocx.XSAddQRCode2(nPageIndex, strQRCodeContent, nXPos, nYPos, fTransparency, fZoom);
         }
         
         public virtual int XSGetCurPageNo() {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetCurPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSGetCurPageNo();
-            return retVal;
+            return this.ocx.XSGetCurPageNo();
         }
         
         public virtual short XSGoToPage(short nPage) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGoToPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSGoToPage(nPage);
-            return retVal;
+            return this.ocx.XSGoToPage(nPage);
         }
         
         public virtual short XSSearchTxt(string strContent, short bForward, short bModify) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSearchTxt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSSearchTxt(strContent, bForward, bModify);
-            return retVal;
+            return this.ocx.XSSearchTxt(strContent, bForward, bModify);
         }
         
         public virtual void XSReleaseSearchTxt() {
@@ -721,8 +673,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddWaterMark2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSAddWaterMark2(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom);
-            return retVal;
+            return this.ocx.XSAddWaterMark2(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom);
         }
         
         /// <summary>
@@ -733,16 +684,14 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPagesSealCounts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSGetPagesSealCounts(strPageIndex, nFlag);
-            return retVal;
+            return this.ocx.XSGetPagesSealCounts(strPageIndex, nFlag);
         }
         
         public virtual short XSAddWaterMark3(short nPageIndex, string strWaterMarkContent, short nXPos, short nYPos, float fTransparency, float fZoom, short nAngle) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddWaterMark3", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.XSAddWaterMark3(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
-            return retVal;
+            return this.ocx.XSAddWaterMark3(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
         }
         
         /// <summary>
@@ -753,16 +702,14 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPageWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSGetPageWidth(nPageIndex);
-            return retVal;
+            return this.ocx.XSGetPageWidth(nPageIndex);
         }
         
         public virtual int XSGetPageHeight(int nPageIndex) {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPageHeight", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal =  this.ocx.XSGetPageHeight(nPageIndex);
-            return retVal;
+            return this.ocx.XSGetPageHeight(nPageIndex);
         }
         
         /// <summary>
@@ -773,8 +720,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetSealSize", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal =  this.ocx.XSGetSealSize(nIndex);
-            return retVal;
+            return this.ocx.XSGetSealSize(nIndex);
         }
         
         public virtual void XSSetSealSize(short nSealIndex, short nSealWidth, short nSealHeight) {
@@ -803,8 +749,7 @@ namespace AxGallaLio {
             if ((this.ocx == null)) {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowSealDlgParam", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal =  this.ocx.SetShowSealDlgParam(strSealPath, strSealName, nSealMode);
-            return retVal;
+            return this.ocx.SetShowSealDlgParam(strSealPath, strSealName, nSealMode);
         }
         
         public virtual void ShowStatusBar(bool bShow) {
