@@ -37,8 +37,7 @@ namespace AxGallaLio {
 			// The return value is passed back exactly as the component produced it. The wrapper
 			// does not turn error codes into exceptions, so callers must inspect the result
 			// themselves.
-			int returnValue = ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
-			return returnValue;
+			return ocx.Ep_AddGenerateCode(nPageIndex, strWaterMarkContent, nXPos, nYPos, alpha, fZoom, rotate);
 		}
 		
 		/// <summary>
@@ -52,8 +51,7 @@ namespace AxGallaLio {
 			}
 			// The short result is returned untouched, so any status or error code is the caller's
 			// to interpret.
-			short returnValue = ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
-			return returnValue;
+			return ocx.Ep_AddWaterMark(nPageIndex, strWaterMarkContent, nXPos, nYPos, fTransparency, fZoom, nAngle);
 		}
 		
 		/// <summary>
@@ -64,24 +62,21 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-			return returnValue;
+			return ocx.Ep_AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
 		}
 		
 		public virtual string Ep_GetComment() {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GetComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.Ep_GetComment();
-			return returnValue;
+			return ocx.Ep_GetComment();
 		}
 		
 		public virtual System.Int16 Ep_SaveComment() {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_SaveComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.Ep_SaveComment();
-			return returnValue;
+			return ocx.Ep_SaveComment();
 		}
 		
 		/// <summary>
@@ -92,8 +87,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AppendSignData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.Ep_AppendSignData(strSignatureData);
-			return returnValue;
+			return ocx.Ep_AppendSignData(strSignatureData);
 		}
 		
 		/// <summary>
@@ -104,8 +98,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_MergeServerSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
-			return returnValue;
+			return ocx.Ep_MergeServerSignature(strPdfpath, strSignatureData);
 		}
 		
 		/// <summary>
@@ -116,16 +109,14 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_API_MergePDFSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
-			return returnValue;
+			return ocx.Ep_API_MergePDFSignature(strPdfpath, strSignatureData);
 		}
 		
 		public virtual System.Int16 Ep_AddCommentFromNote(string strNotesInfo, string strVal) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_AddCommentFromNote", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
-			return returnValue;
+			return ocx.Ep_AddCommentFromNote(strNotesInfo, strVal);
 		}
 		
 		/// <summary>
@@ -175,8 +166,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_Upload", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool returnValue = ocx.Ep_Upload(strURL);
-			return returnValue;
+			return ocx.Ep_Upload(strURL);
 		}
 		
 		public virtual void XS_API_SetSignatureByHandWriting(string param, System.Int16 nStatus) {
@@ -190,8 +180,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetHandWritingImage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.XS_API_GetHandWritingImage(nImgWidth, nImgHeight);
-			return returnValue;
+			return ocx.XS_API_GetHandWritingImage(nImgWidth, nImgHeight);
 		}
 		
 		/// <summary>
@@ -202,56 +191,49 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetPageRotation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_GetPageRotation(nPage);
-			return returnValue;
+			return ocx.XS_API_GetPageRotation(nPage);
 		}
 		
 		public virtual System.Int32 XS_API_SetSealData(string sealdata, System.Int32 nType) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetSealData", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_SetSealData(sealdata, nType);
-			return returnValue;
+			return ocx.XS_API_SetSealData(sealdata, nType);
 		}
 		
 		public virtual System.Int32 XS_API_SetAdditionalSealdata(string sealdata) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetAdditionalSealdata", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_SetAdditionalSealdata(sealdata);
-			return returnValue;
+			return ocx.XS_API_SetAdditionalSealdata(sealdata);
 		}
 		
 		public virtual System.Int16 Ep_GotoBookMark(string strBookMarkName) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_GotoBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.Ep_GotoBookMark(strBookMarkName);
-			return returnValue;
+			return ocx.Ep_GotoBookMark(strBookMarkName);
 		}
 		
 		public virtual string GetAllTxt() {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetAllTxt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.GetAllTxt();
-			return returnValue;
+			return ocx.GetAllTxt();
 		}
 		
 		public virtual string GetPDFDocState() {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetPDFDocState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.GetPDFDocState();
-			return returnValue;
+			return ocx.GetPDFDocState();
 		}
 		
 		public virtual System.Int16 SetPDFDocState(string strState) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetPDFDocState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.SetPDFDocState(strState);
-			return returnValue;
+			return ocx.SetPDFDocState(strState);
 		}
 		
 		/// <summary>
@@ -282,48 +264,42 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GotoPageByNoteInfo2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.GotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
-			return returnValue;
+			return ocx.GotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
 		}
 		
 		public virtual System.Int16 GetCurrentPageIndex() {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurrentPageIndex", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.GetCurrentPageIndex();
-			return returnValue;
+			return ocx.GetCurrentPageIndex();
 		}
 		
 		public virtual System.Int16 SetSignProgressbarUI(System.Int16 nMode) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetSignProgressbarUI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.SetSignProgressbarUI(nMode);
-			return returnValue;
+			return ocx.SetSignProgressbarUI(nMode);
 		}
 		
 		public virtual System.Int16 SetVerifyStatusUI(System.Int16 nMode) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetVerifyStatusUI", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.SetVerifyStatusUI(nMode);
-			return returnValue;
+			return ocx.SetVerifyStatusUI(nMode);
 		}
 		
 		public virtual string XS_API_GetSealInfo(System.Int16 nMode) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetSealInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.XS_API_GetSealInfo(nMode);
-			return returnValue;
+			return ocx.XS_API_GetSealInfo(nMode);
 		}
 		
 		public virtual string XS_API_GetAllBookMark() {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetAllBookMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.XS_API_GetAllBookMark();
-			return returnValue;
+			return ocx.XS_API_GetAllBookMark();
 		}
 		
 		/// <summary>
@@ -333,8 +309,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_VerifySignatureState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.Ep_VerifySignatureState(lIndex);
-			return returnValue;
+			return ocx.Ep_VerifySignatureState(lIndex);
 		}
 		
 		/// <summary>
@@ -345,32 +320,28 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_IsOpenHyperlinkClicked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.Ep_IsOpenHyperlinkClicked(nShow);
-			return returnValue;
+			return ocx.Ep_IsOpenHyperlinkClicked(nShow);
 		}
 		
 		public virtual System.Int16 XS_API_IsOpenHyperlinkClicked(System.Int16 nShow) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_IsOpenHyperlinkClicked", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.XS_API_IsOpenHyperlinkClicked(nShow);
-			return returnValue;
+			return ocx.XS_API_IsOpenHyperlinkClicked(nShow);
 		}
 		
 		public virtual System.Int32 XS_SetCloudSealMode(System.Int32 lIndex) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_SetCloudSealMode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_SetCloudSealMode(lIndex);
-			return returnValue;
+			return ocx.XS_SetCloudSealMode(lIndex);
 		}
 		
 		public virtual System.Int32 XS_SetViewSonicPenWidth(System.Int32 lWidth) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_SetViewSonicPenWidth", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_SetViewSonicPenWidth(lWidth);
-			return returnValue;
+			return ocx.XS_SetViewSonicPenWidth(lWidth);
 		}
 		
 		public virtual void FX_SignPDF_AddAboutLicenseEx(string strCode) {
@@ -384,8 +355,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetAllSealInfoInPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.XS_API_GetAllSealInfoInPDF(strInfo);
-			return returnValue;
+			return ocx.XS_API_GetAllSealInfoInPDF(strInfo);
 		}
 		
 		/// <summary>
@@ -396,8 +366,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetAllCertInfoInPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.XS_API_GetAllCertInfoInPDF(strInfo, strDstFile);
-			return returnValue;
+			return ocx.XS_API_GetAllCertInfoInPDF(strInfo, strDstFile);
 		}
 		
 		public virtual void XS_API_SetSealPicShowText(string strUser, string strID, string strTime) {
@@ -411,8 +380,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetMultiFileInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_SetMultiFileInfo(strinfos);
-			return returnValue;
+			return ocx.XS_API_SetMultiFileInfo(strinfos);
 		}
 		
 		/// <summary>
@@ -425,9 +393,8 @@ namespace AxGallaLio {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddPerforationSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
 			// The arguments go to the component in declaration order, with no copy kept.
-			short returnValue = ocx.XS_API_AddPerforationSignature(nCurrentPageNo, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword, 
+			return ocx.XS_API_AddPerforationSignature(nCurrentPageNo, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword, 
 					strXMLData, bDel);
-			return returnValue;
 		}
 		
 		/// <summary>
@@ -437,8 +404,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_ShowPage", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.XS_API_ShowPage(strlist, nFlg);
-			return returnValue;
+			return ocx.XS_API_ShowPage(strlist, nFlg);
 		}
 		
 		public virtual void XS_API_SetAdditionSignature(System.Int16 nFlg) {
@@ -459,8 +425,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_HandwriteSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_HandwriteSignature(param, nFlg);
-			return returnValue;
+			return ocx.XS_API_HandwriteSignature(param, nFlg);
 		}
 		
 		/// <summary>
@@ -470,16 +435,14 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetScrollStatus", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.SetScrollStatus(nScroll, nFlg);
-			return returnValue;
+			return ocx.SetScrollStatus(nScroll, nFlg);
 		}
 		
 		public virtual System.Int32 XS_API_SetDragSeal(System.Int16 mode) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetDragSeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_SetDragSeal(mode);
-			return returnValue;
+			return ocx.XS_API_SetDragSeal(mode);
 		}
 		
 		/// <summary>
@@ -489,24 +452,21 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetAXTableSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_SetAXTableSignature();
-			return returnValue;
+			return ocx.XS_API_SetAXTableSignature();
 		}
 		
 		public virtual System.Int32 XS_API_InitTableSignature(System.Int16 mode) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_InitTableSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_InitTableSignature(mode);
-			return returnValue;
+			return ocx.XS_API_InitTableSignature(mode);
 		}
 		
 		public virtual System.Int32 XS_API_SetSignatureStyleForRatation(System.Int16 mode) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetSignatureStyleForRatation", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_SetSignatureStyleForRatation(mode);
-			return returnValue;
+			return ocx.XS_API_SetSignatureStyleForRatation(mode);
 		}
 		
 		public virtual void XS_API_SetPDFSealToolType(System.Int16 nFlg) {
@@ -524,8 +484,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_InitTableSignatureEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_InitTableSignatureEx(mode, param);
-			return returnValue;
+			return ocx.XS_API_InitTableSignatureEx(mode, param);
 		}
 		
 		public virtual void XS_API_AddCommentForGrade(System.Int16 mode, string param) {
@@ -570,8 +529,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_IsExistSpecialSeal", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			bool returnValue = ocx.XS_API_IsExistSpecialSeal(mode);
-			return returnValue;
+			return ocx.XS_API_IsExistSpecialSeal(mode);
 		}
 		
 		/// <summary>
@@ -596,8 +554,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddSignatureFromSearchTypeByPfx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_AddSignatureFromSearchTypeByPfx(param);
-			return returnValue;
+			return ocx.XS_API_AddSignatureFromSearchTypeByPfx(param);
 		}
 		
 		public virtual void XS_API_SetCheckSerialNo(string param) {
@@ -611,24 +568,21 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetVerifyUser", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_SetVerifyUser(param);
-			return returnValue;
+			return ocx.XS_API_SetVerifyUser(param);
 		}
 		
 		public virtual System.Int32 XS_API_AddSignature(string param) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_AddSignature(param);
-			return returnValue;
+			return ocx.XS_API_AddSignature(param);
 		}
 		
 		public virtual System.Int32 XS_API_BookmarkExist(string param) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_BookmarkExist", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XS_API_BookmarkExist(param);
-			return returnValue;
+			return ocx.XS_API_BookmarkExist(param);
 		}
 		
 		/// <summary>
@@ -638,16 +592,14 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetNotesInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.XSGetNotesInfo(nPageNo);
-			return returnValue;
+			return ocx.XSGetNotesInfo(nPageNo);
 		}
 		
 		public virtual System.Int32 XSExpandAllAnnots(System.Int32 nFlag) {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSExpandAllAnnots", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			int returnValue = ocx.XSExpandAllAnnots(nFlag);
-			return returnValue;
+			return ocx.XSExpandAllAnnots(nFlag);
 		}
 		
 		public virtual void XSSetDefaultMode(System.Int16 nMode, System.Int16 nFlag) {
@@ -661,8 +613,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddCommentsFromNotesInfo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.XSAddCommentsFromNotesInfo(strNotesInfo, strVal);
-			return returnValue;
+			return ocx.XSAddCommentsFromNotesInfo(strNotesInfo, strVal);
 		}
 		
 		/// <summary>
@@ -672,8 +623,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetNotesInfo2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.XSGetNotesInfo2(nPageNo, nFlag);
-			return returnValue;
+			return ocx.XSGetNotesInfo2(nPageNo, nFlag);
 		}
 		
 		/// <summary>
@@ -684,16 +634,14 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSAddCommentsFromNotesInfo2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.XSAddCommentsFromNotesInfo2(strNotesInfo, nFlag, strVal);
-			return returnValue;
+			return ocx.XSAddCommentsFromNotesInfo2(strNotesInfo, nFlag, strVal);
 		}
 		
 		public virtual System.Int16 SaveCommentsToFile() {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveCommentsToFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.SaveCommentsToFile();
-			return returnValue;
+			return ocx.SaveCommentsToFile();
 		}
 		
 		/// <summary>
@@ -704,8 +652,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetPDFDocState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			string returnValue = ocx.XSGetPDFDocState();
-			return returnValue;
+			return ocx.XSGetPDFDocState();
 		}
 		
 		/// <summary>
@@ -715,8 +662,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSetPDFDocState", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.XSSetPDFDocState(strState);
-			return returnValue;
+			return ocx.XSSetPDFDocState(strState);
 		}
 		
 		public virtual void XSSetAutoHideToolBar(System.Int16 nFlag) {
@@ -730,8 +676,7 @@ namespace AxGallaLio {
 			if ((ocx == null)) {
 				throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGotoPageByNoteInfo2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
 			}
-			short returnValue = ocx.XSGotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
-			return returnValue;
+			return ocx.XSGotoPageByNoteInfo2(nPageNo, posX, posY, posDeltaX, posDeltaY);
 		}
 		
 		/// <summary>
