@@ -364,7 +364,7 @@ namespace TRTCCSharpDemo.Common
             // List to store upload part responses.
             List<UploadPartResponse> uploadResponses = new List<UploadPartResponse>();
 
-            // 1. Initialize.
+            // Initialize.
             InitiateMultipartUploadRequest initiateRequest = new InitiateMultipartUploadRequest
             {
                 BucketName = "screenvideo",
@@ -408,7 +408,7 @@ namespace TRTCCSharpDemo.Common
                     filePosition += partSize;
                 }
 
-                // Step 3: complete.
+                // Complete.
                 CompleteMultipartUploadRequest completeRequest = new CompleteMultipartUploadRequest
                 {
                     BucketName = "screenvideo",
