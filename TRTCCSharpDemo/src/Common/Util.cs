@@ -47,7 +47,7 @@ namespace TRTCCSharpDemo.Common
                 // ASCIIEncoding turns every non-ASCII char into byte 63 ('?'), one byte per char,
                 // so s has one entry per char. A 63 whose char is not a real '?' marks a wide
                 // (e.g. Chinese) char and counts as 2 toward leng.
-                if ((int)s[i] == 63 && inputString.Substring(i, 1) != "?")
+                if (s[i] == 63 && inputString.Substring(i, 1) != "?")
                 {
                     tempLen += 2;
                 }
@@ -146,7 +146,7 @@ namespace TRTCCSharpDemo.Common
             request.ContentType = "application/json";
             if (Program.user != null && !string.IsNullOrEmpty(Program.user.Ejywebrtc_sessionid))
             {
-                request.Headers.Add("ejywebrtc_sessionid", Program.user.Ejywebrtc_sessionid.ToString());
+                request.Headers.Add("ejywebrtc_sessionid", Program.user.Ejywebrtc_sessionid);
             }
             var respString = string.Empty;
             using (var response = request.GetResponse() as HttpWebResponse)
@@ -173,7 +173,7 @@ namespace TRTCCSharpDemo.Common
             var jsonData = JsonConvert.SerializeObject(obj);
             // ContentLength must be set from the encoded bytes before the request stream is
             // opened. HttpWebRequest rejects changes to it after that.
-            byte[] data = System.Text.Encoding.UTF8.GetBytes(jsonData.ToString());
+            byte[] data = System.Text.Encoding.UTF8.GetBytes(jsonData);
             request.ContentLength = data.Length;
 
             using (var reqstream = request.GetRequestStream())
@@ -201,16 +201,12 @@ namespace TRTCCSharpDemo.Common
         public static string createFileName(string roolName)
         {
 
-            System.DateTime currentTime = new System.DateTime();
-
-            currentTime = System.DateTime.Now;
+            System.DateTime currentTime = System.DateTime.Now;
 
             // Month, day and time parts are not zero-padded, so names do not sort by time. Seconds
             // and milliseconds run together, the milliseconds always as three digits, so no two
             // moments give the same digits. Program.user must be non-null here, or this throws.
-            string fileName = currentTime.Year.ToString() + "-" + currentTime.Month.ToString() + "-" + currentTime.Day.ToString() + "-" + currentTime.Hour.ToString() + "-" + currentTime.Minute.ToString() + "-" + currentTime.Second.ToString() + currentTime.Millisecond.ToString("000") + "-" + Program.user.UserName.ToString();
-
-            return fileName;
+            return currentTime.Year.ToString() + "-" + currentTime.Month.ToString() + "-" + currentTime.Day.ToString() + "-" + currentTime.Hour.ToString() + "-" + currentTime.Minute.ToString() + "-" + currentTime.Second.ToString() + currentTime.Millisecond.ToString("000") + "-" + Program.user.UserName.ToString();
 
         }
 
@@ -347,9 +343,7 @@ namespace TRTCCSharpDemo.Common
                 Expires = DateTime.Now.AddMinutes(5)
             };
 
-            string url = S3Client.GetPreSignedURL(request);
-
-            return url;
+            return S3Client.GetPreSignedURL(request);
         }
 
         
