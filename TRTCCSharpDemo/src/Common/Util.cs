@@ -230,19 +230,19 @@ namespace TRTCCSharpDemo.Common
 
             string f = fileName + fx;
 
-            string File;
+            string filePath;
 
             // This path is taken only when CreateDirectory above did not leave the folder in
             // place; then the file goes straight into the startup folder.
             if (!Directory.Exists(path))
 
-                File = StartupPath + "\\" + f;
+                filePath = StartupPath + "\\" + f;
 
             else
 
-                File = path + f;
+                filePath = path + f;
 
-            return File;
+            return filePath;
 
         }
 
