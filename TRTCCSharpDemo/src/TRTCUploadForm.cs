@@ -114,7 +114,7 @@ namespace TRTCCSharpDemo
             }
             base.WndProc(ref m);
 
-            if (m.Msg == (int)WM_NCHITTEST && (int)m.Result == HTCLIENT)     //showing dragging cursor  
+            if (m.Msg == WM_NCHITTEST && (int)m.Result == HTCLIENT)     //showing dragging cursor  
                 m.Result = (IntPtr)HTCAPTION;
         }
         private const int WM_NCHITTEST = 0x0084;
@@ -316,7 +316,6 @@ namespace TRTCCSharpDemo
                 long fileSize = 0;
                 int progress = 0;
                 string ossFileName = sectonCode + userName + ".pdf";//objectkey 
-                string FilePath = resultFilePath;
                 AmazonS3Config config = new AmazonS3Config();
                 config.ServiceURL = System.Configuration.ConfigurationManager.AppSettings["ossServiceURL"];
                 using AmazonS3Client client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", config);
@@ -330,7 +329,7 @@ namespace TRTCCSharpDemo
                 };
                 InitiateMultipartUploadResponse initResponse = client.InitiateMultipartUpload(initiateRequest);
 
-                long contentLength = new FileInfo(FilePath).Length;
+                long contentLength = new FileInfo(resultFilePath).Length;
                 long partSize = 5 * (long)Math.Pow(2, 20);
                 try
                 {
@@ -346,7 +345,7 @@ namespace TRTCCSharpDemo
                             PartNumber = i,
                             PartSize = partSize,
                             FilePosition = filePosition,
-                            FilePath = FilePath
+                            FilePath = resultFilePath
                         };
                         uploadRequest.StreamTransferProgress += UploadPartProgressEventCallback;
                         uploadResponses.Add(client.UploadPart(uploadRequest));
@@ -354,7 +353,7 @@ namespace TRTCCSharpDemo
                         fileSize += partSize;
                         if (fileSize < contentLength)
                         {
-                            double num = Math.Round(Convert.ToDouble(fileSize * 1.0 / contentLength), 2);
+                            double num = Math.Round(fileSize * 1.0 / contentLength, 2);
                             string s = num.ToString("P0");//转化为百分数
                             string result = s.Substring(0, s.Length - 1);
                             progress = int.Parse(result);
