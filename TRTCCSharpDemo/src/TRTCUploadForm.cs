@@ -231,7 +231,7 @@ namespace TRTCCSharpDemo
                     //生成上传文件的新路径
                     string uploadPath = curPdfPath.Substring(0, curPdfPath.Length - 4) + "(加密).pdf";
 
-                    Util.EncryptPDF(curPdfPath, uploadPath, true, "YOUR_PDF_PASSWORD", "YOUR_PDF_PASSWORD", 512);
+                    Util.EncryptPDF(curPdfPath, uploadPath, true, "YOUR_PDF_PASSWORD", "YOUR_PDF_PASSWORD", iTextSharp.text.pdf.PdfWriter.AllowScreenReaders);
                     if (File.Exists(uploadPath))
                     {
                         string username = axActiveX1.XSReadUserName();
