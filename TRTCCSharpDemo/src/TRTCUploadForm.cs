@@ -223,8 +223,8 @@ namespace TRTCCSharpDemo
 
             try
             {
-                int recode = axActiveX1.GetCurrentSignatureCount();
-                if (recode > 0)
+                int signatureCount = axActiveX1.GetCurrentSignatureCount();
+                if (signatureCount > 0)
                 {
                     //获取当前打开文档的文件路径,注意：不能修改文件路径
                     string curPdfPath = axActiveX1.XSReadDocName();
@@ -313,7 +313,7 @@ namespace TRTCCSharpDemo
             frmLoading.label2.Text = "上传投标文件";
             frmLoading.BackgroundWorkAction = () =>
             {
-                long fileSize = 0;
+                long uploadedSize = 0;
                 int progress = 0;
                 string ossFileName = sectonCode + userName + ".pdf";//objectkey 
                 AmazonS3Config config = new AmazonS3Config();
@@ -350,11 +350,11 @@ namespace TRTCCSharpDemo
                         uploadRequest.StreamTransferProgress += UploadPartProgressEventCallback;
                         uploadResponses.Add(client.UploadPart(uploadRequest));
                         filePosition += partSize;
-                        fileSize += partSize;
-                        if (fileSize < contentLength)
+                        uploadedSize += partSize;
+                        if (uploadedSize < contentLength)
                         {
-                            double num = Math.Round(fileSize * 1.0 / contentLength, 2);
-                            string s = num.ToString("P0");//转化为百分数
+                            double ratio = Math.Round(uploadedSize * 1.0 / contentLength, 2);
+                            string s = ratio.ToString("P0");//转化为百分数
                             string result = s.Substring(0, s.Length - 1);
                             progress = int.Parse(result);
                             frmLoading.CurrentMsg = new KeyValuePair<int, string>(progress, "文件上传中");
