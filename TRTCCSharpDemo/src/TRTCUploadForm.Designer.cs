@@ -100,7 +100,7 @@ namespace TRTCCSharpDemo
             this.Name = "TRTCUploadForm";
             this.ShowInTaskbar = true;
             this.Text = "TRTCMeetingListForm";
-            this.Load += new System.EventHandler(this.TRTCMeetingListForm_Load);
+            this.Load += new System.EventHandler(this.TRTCUploadForm_Load);
             this.Controls.SetChildIndex(this.btnClose, 0);
             this.Controls.SetChildIndex(this.close_lab, 0);
             this.Controls.SetChildIndex(this.min_lab, 0);

@@ -154,7 +154,7 @@ namespace TRTCCSharpDemo
             frmWarning.ShowDialog();
         }
 
-        public void TRTCMeetingListForm_Load(object sender, EventArgs e)
+        public void TRTCUploadForm_Load(object sender, EventArgs e)
         {
 
             //关闭当前文件
