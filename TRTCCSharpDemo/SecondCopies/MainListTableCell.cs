@@ -82,7 +82,7 @@ namespace TRTCCSharpDemo
                         // below reports.
                         TRTCMainListForm mainListForm = (TRTCMainListForm)this.FindForm();
 
-                        TRTCMainForm mainForm = new TRTCMainForm(mainListForm, (TRTCMeetingListForm)null, (TRTCLoginForm)null);
+                        TRTCMainForm mainForm = new TRTCMainForm(mainListForm, null, null);
                         // The list form is hidden rather than closed and is handed to the main
                         // form as its first constructor argument.
                         mainListForm.Hide();
@@ -101,7 +101,6 @@ namespace TRTCCSharpDemo
                         // PageInfo or with an empty List makes the next lines throw, and the catch
                         // reports it.
                         JsonConvert.PopulateObject(json, result);
-                        PageInfo<Meeting> settings = result.PageInfo;
                         List<Meeting> settingsList = result.PageInfo.List;
 
                         // Only the first entry of the returned list is checked.
@@ -117,7 +116,7 @@ namespace TRTCCSharpDemo
                             }
                             TRTCMainListForm mainListForm = (TRTCMainListForm)this.FindForm();
 
-                            TRTCMainForm mainForm = new TRTCMainForm(mainListForm,(TRTCMeetingListForm)null,(TRTCLoginForm)null);
+                            TRTCMainForm mainForm = new TRTCMainForm(mainListForm,null,null);
                             mainListForm.Hide();
                             mainForm.Show();
                             mainForm.EnterRoom();

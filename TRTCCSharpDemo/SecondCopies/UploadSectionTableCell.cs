@@ -62,7 +62,6 @@ namespace TRTCCSharpDemo
                     String para = "api/bid/selectSectionListByUser?pageSize=100&id=" + m_object.SectionId;
                     String json = Util.requestDataByGetWithToken(para);
                     JsonConvert.PopulateObject(json, result);
-                    PageInfo<Section> settings = result.PageInfo;
                     List<Section> settingsList = result.PageInfo.List;
                     Section section = settingsList[0];
                     // Channel 2 uses SectionCode and every other channel uses SectionCodeStr, e.g.
@@ -121,7 +120,6 @@ namespace TRTCCSharpDemo
                     String para = "api/bid/selectSectionListByUser?pageSize=100&id=" + m_object.SectionId;
                     String json = Util.requestDataByGetWithToken(para);
                     JsonConvert.PopulateObject(json, result);
-                    PageInfo<Section> settings = result.PageInfo;
                     List<Section> settingsList = result.PageInfo.List;
                     Section section = settingsList[0];
                     String pdfname1 = section.SectionCodeStr;
@@ -191,7 +189,6 @@ namespace TRTCCSharpDemo
                     String para = "api/bid/selectSectionListByUser?pageSize=100&id=" + m_object.SectionId;
                     String json = Util.requestDataByGetWithToken(para);
                     JsonConvert.PopulateObject(json, result);
-                    PageInfo<Section> settings = result.PageInfo;
                     List<Section> settingsList = result.PageInfo.List;
                     Section section = settingsList[0];
                     String pdfname1 = section.SectionCodeStr;

@@ -80,7 +80,6 @@ namespace TRTCCSharpDemo
                     string url = "api/bid/selectSectionListByUser?pageSize=" + pageSize + "&id=" + id;
                     string resultData = Common.Util.requestDataByGetWithToken(url);
                     Newtonsoft.Json.JsonConvert.PopulateObject(resultData, dataPageMenu);
-                    Common.PageInfo<Common.Section> SectionTable = dataPageMenu.PageInfo;
                     var SectionList = dataPageMenu.PageInfo.List;
                     // Only the first entry is examined. An empty list or an empty SubjectName
                     // counts as no meeting.
@@ -207,7 +206,6 @@ namespace TRTCCSharpDemo
             var clientConfig = new AmazonS3Config();
             clientConfig.ServiceURL = System.Configuration.ConfigurationManager.AppSettings["ossServiceURL"];
             var s3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", clientConfig);
-            string urlString = "";
             try
             {
                 GetPreSignedUrlRequest request1 = new GetPreSignedUrlRequest()

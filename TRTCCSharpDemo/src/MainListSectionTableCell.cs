@@ -85,7 +85,6 @@ namespace TRTCCSharpDemo
                     }
                     string resultData = Common.Util.requestDataByGetWithToken(url);
                     Newtonsoft.Json.JsonConvert.PopulateObject(resultData, dataPageMenu);
-                    Common.PageInfo<Common.Section> SectionTable = dataPageMenu.PageInfo;
                     var SectionList = dataPageMenu.PageInfo.List;
                     // A null or empty list is treated as no meeting.
                     if (SectionList!=null && SectionList.Count > 0 && !string.IsNullOrEmpty(SectionList[0].SubjectName))

@@ -92,7 +92,6 @@ namespace TRTCCSharpDemo
                         // error that the catch reports.
                         string json = Util.requestDataByGetWithToken("api/meeting/getOnlyMeetingListByUser?pageSize=100&id=" + id);
                         JsonConvert.PopulateObject(json, meetingReturnVo);
-                        PageInfo<Meeting> meetingPageInfo = meetingReturnVo.PageInfo;
                         List<Meeting> meetingList = meetingReturnVo.PageInfo.List;
                         if (meetingList[0].ApplyStatus.Equals("1"))
                         {

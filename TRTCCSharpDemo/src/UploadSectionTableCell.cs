@@ -66,7 +66,6 @@ namespace TRTCCSharpDemo
                     // reports.
                     string json = Util.requestDataByGetWithToken("api/bid/selectSectionListByUser?pageSize=100&id=" + m_object.SectionId);
                     JsonConvert.PopulateObject(json, sectionReturnVo);
-                    PageInfo<Section> sectionPageInfo = sectionReturnVo.PageInfo;
                     List<Section> sectionList = sectionReturnVo.PageInfo.List;
                     Section section = sectionList[0];
                     string name = section.SectionCodeStr;
@@ -131,7 +130,6 @@ namespace TRTCCSharpDemo
                     ReturnVo<Section> sectionReturnVo = new ReturnVo<Section>();
                     string json = Util.requestDataByGetWithToken("api/bid/selectSectionListByUser?pageSize=100&id=" + m_object.SectionId);
                     JsonConvert.PopulateObject(json, sectionReturnVo);
-                    PageInfo<Section> sectionPageInfo = sectionReturnVo.PageInfo;
                     List<Section> sectionList = sectionReturnVo.PageInfo.List;
                     Section section = sectionList[0];
                     string name = section.SectionCodeStr;
@@ -203,7 +201,6 @@ namespace TRTCCSharpDemo
                     ReturnVo<Section> sectionReturnVo = new ReturnVo<Section>();
                     string json = Util.requestDataByGetWithToken("api/bid/selectSectionListByUser?pageSize=100&id=" + m_object.SectionId);
                     JsonConvert.PopulateObject(json, sectionReturnVo);
-                    PageInfo<Section> sectionPageInfo = sectionReturnVo.PageInfo;
                     List<Section> sectionList = sectionReturnVo.PageInfo.List;
                     Section section = sectionList[0];
                     string name = section.SectionCodeStr;
