@@ -101,10 +101,10 @@ namespace TRTCCSharpDemo
                         // PageInfo or with an empty List makes the next lines throw, and the catch
                         // reports it.
                         JsonConvert.PopulateObject(json, result);
-                        List<Meeting> settingsList = result.PageInfo.List;
+                        List<Meeting> meetingList = result.PageInfo.List;
 
                         // Only the first entry of the returned list is checked.
-                        if (settingsList[0].ApplyStatus.Equals("1"))
+                        if (meetingList[0].ApplyStatus.Equals("1"))
                         {
                             DataManager.GetInstance().userId = Program.user.Id;
                             DataManager.GetInstance().roomId = (uint)m_object.Id;

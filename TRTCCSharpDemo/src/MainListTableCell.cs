@@ -72,12 +72,12 @@ namespace TRTCCSharpDemo
 
                         // The cast requires the host form to be a TRTCMainListForm; otherwise an
                         // InvalidCastException lands in the catch below and is shown as a message.
-                        TRTCMainListForm radiovideo = (TRTCMainListForm)this.FindForm();
-                        TRTCMainForm trtcForm = new TRTCMainForm(radiovideo, null, null);
+                        TRTCMainListForm mainListForm = (TRTCMainListForm)this.FindForm();
+                        TRTCMainForm trtcForm = new TRTCMainForm(mainListForm, null, null);
 
                         // The list form is hidden rather than closed, and it was handed to
                         // TRTCMainForm as its first argument.
-                        radiovideo.Hide();
+                        mainListForm.Hide();
                         trtcForm.Show();
 
                         trtcForm.EnterRoom();
@@ -105,9 +105,9 @@ namespace TRTCCSharpDemo
                                 Program.user.DisplayName = Program.user.RealName + "(" + Program.user.OrgName + ")";
                             }
 
-                            TRTCMainListForm radiovideo = (TRTCMainListForm)this.FindForm();
-                            TRTCMainForm trtcForm = new TRTCMainForm(radiovideo, null, null);
-                            radiovideo.Hide();
+                            TRTCMainListForm mainListForm = (TRTCMainListForm)this.FindForm();
+                            TRTCMainForm trtcForm = new TRTCMainForm(mainListForm, null, null);
+                            mainListForm.Hide();
                             trtcForm.Show();
                             trtcForm.EnterRoom();
                         }
