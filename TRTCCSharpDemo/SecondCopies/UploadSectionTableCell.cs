@@ -62,16 +62,16 @@ namespace TRTCCSharpDemo
                     String para = "api/bid/selectSectionListByUser?pageSize=100&id=" + m_object.SectionId;
                     String json = Util.requestDataByGetWithToken(para);
                     JsonConvert.PopulateObject(json, result);
-                    List<Section> settingsList = result.PageInfo.List;
-                    Section section = settingsList[0];
+                    List<Section> sectionList = result.PageInfo.List;
+                    Section section = sectionList[0];
                     // Channel 2 uses SectionCode and every other channel uses SectionCodeStr, e.g.
                     // SectionCodeStr "S1", Channel 1 and UserName "u" give "S1u.pdf".
-                    String pdfname1 = section.SectionCodeStr;
+                    String name = section.SectionCodeStr;
                     if (section.Channel == 2)
                     {
-                        pdfname1 = section.SectionCode;
+                        name = section.SectionCode;
                     }
-                    String pdfname = pdfname1 + UserName + ".pdf";
+                    String pdfname = name + UserName + ".pdf";
 
                     // The name is a relative path, so it resolves against the process's current
                     // directory; this is the same name the download button passes on.
@@ -120,16 +120,16 @@ namespace TRTCCSharpDemo
                     String para = "api/bid/selectSectionListByUser?pageSize=100&id=" + m_object.SectionId;
                     String json = Util.requestDataByGetWithToken(para);
                     JsonConvert.PopulateObject(json, result);
-                    List<Section> settingsList = result.PageInfo.List;
-                    Section section = settingsList[0];
-                    String pdfname1 = section.SectionCodeStr;
+                    List<Section> sectionList = result.PageInfo.List;
+                    Section section = sectionList[0];
+                    String name = section.SectionCodeStr;
                     if (section.Channel == 2)
                     {
-                        pdfname1 = section.SectionCode;
+                        name = section.SectionCode;
                     }
                     // Built exactly as in the view handler, so the object key and the local file
                     // name always match.
-                    String pdfname = pdfname1 + UserName + ".pdf";
+                    String pdfname = name + UserName + ".pdf";
                     // The client targets a custom service endpoint instead of an AWS region.
                     AmazonS3Config config = new AmazonS3Config();
                     config.ServiceURL = "https://oss.verycloud.cn";
@@ -148,8 +148,8 @@ namespace TRTCCSharpDemo
                     // The hosting form must be an UploadSectionListForm, or the cast throws into
                     // the catch; the form is passed to the download dialog together with the URL
                     // and the file name.
-                    UploadSectionListForm uploadFrom = (UploadSectionListForm)this.FindForm();
-                    using DownloadProcessForm down = new DownloadProcessForm(url, pdfname, uploadFrom);
+                    UploadSectionListForm listForm = (UploadSectionListForm)this.FindForm();
+                    using DownloadProcessForm down = new DownloadProcessForm(url, pdfname, listForm);
                     down.ShowDialog();
                 }
                 catch (Exception ex)
@@ -189,14 +189,14 @@ namespace TRTCCSharpDemo
                     String para = "api/bid/selectSectionListByUser?pageSize=100&id=" + m_object.SectionId;
                     String json = Util.requestDataByGetWithToken(para);
                     JsonConvert.PopulateObject(json, result);
-                    List<Section> settingsList = result.PageInfo.List;
-                    Section section = settingsList[0];
-                    String pdfname1 = section.SectionCodeStr;
+                    List<Section> sectionList = result.PageInfo.List;
+                    Section section = sectionList[0];
+                    String name = section.SectionCodeStr;
                     if (section.Channel == 2)
                     {
-                        pdfname1 = section.SectionCode;
+                        name = section.SectionCode;
                     }
-                    String pdfname = pdfname1 + UserName + ".pdf";
+                    String pdfname = name + UserName + ".pdf";
 
                     if (File.Exists(pdfname))
                     {

@@ -158,8 +158,8 @@ namespace TRTCCSharpDemo
                     // The host form must be an UploadSectionListForm, or the cast throws into the
                     // catch; it is passed to DownloadProcessForm together with the URL and the
                     // target file name.
-                    UploadSectionListForm radiovideo = (UploadSectionListForm)this.FindForm();
-                    using DownloadProcessForm dlg = new DownloadProcessForm(url, FileName, radiovideo);
+                    UploadSectionListForm listForm = (UploadSectionListForm)this.FindForm();
+                    using DownloadProcessForm dlg = new DownloadProcessForm(url, FileName, listForm);
                     dlg.ShowDialog();
                 }
                 catch (Exception ee)
