@@ -69,7 +69,7 @@ namespace TRTCCSharpDemo
                 {
                     // Section data is fetched again with the user's token, so meeting status and
                     // invitation are current rather than taken from the grid row.
-                    Common.ReturnVo<Common.Section> dataPageMenu = new Common.ReturnVo<Common.Section>();
+                    Common.ReturnVo<Common.Section> sectionReturnVo = new Common.ReturnVo<Common.Section>();
                     string pageSize = "100";
                     string id = m_object.Id.ToString();
                     string url = "";
@@ -84,8 +84,8 @@ namespace TRTCCSharpDemo
                         url = "api/bid/selectSectionListByUser?pageSize=" + pageSize + "&id=" + id;
                     }
                     string resultData = Common.Util.requestDataByGetWithToken(url);
-                    Newtonsoft.Json.JsonConvert.PopulateObject(resultData, dataPageMenu);
-                    var SectionList = dataPageMenu.PageInfo.List;
+                    Newtonsoft.Json.JsonConvert.PopulateObject(resultData, sectionReturnVo);
+                    var SectionList = sectionReturnVo.PageInfo.List;
                     // A null or empty list is treated as no meeting.
                     if (SectionList!=null && SectionList.Count > 0 && !string.IsNullOrEmpty(SectionList[0].SubjectName))
                     {
@@ -191,19 +191,19 @@ namespace TRTCCSharpDemo
                     // of zero or less means the start time has been reached. For example, a start
                     // one minute ago gives a negative result and is refused. Exactly now gives 0
                     // and is refused too. An unparsable value throws into the catch.
-                    DateTime a = Convert.ToDateTime(m_object.StartTime);
-                    DateTime b = DateTime.Now;
-                    int i = DateTime.Compare(a, b);
+                    DateTime startTime = Convert.ToDateTime(m_object.StartTime);
+                    DateTime now = DateTime.Now;
+                    int i = DateTime.Compare(startTime, now);
                     if (i <= 0)
                     {
                         ShowMessage("该标段开标时间已结束，无法上传标书！");
                         return;
                     }
                     HZH_Controls.Controls.UCBtnExt btn = sender as HZH_Controls.Controls.UCBtnExt;
-                    TRTCMainListForm mainListFrom = (TRTCMainListForm)btn.FindForm();
+                    TRTCMainListForm mainListForm = (TRTCMainListForm)btn.FindForm();
                     // Opens the upload form non-modally with the section code and Id.
-                    TRTCUploadForm zxform = new TRTCUploadForm(m_object.SectionCodeStr, m_object.Id);
-                    zxform.Show();
+                    TRTCUploadForm uploadForm = new TRTCUploadForm(m_object.SectionCodeStr, m_object.Id);
+                    uploadForm.Show();
                 }
             }
             catch (Exception ex)
@@ -243,10 +243,10 @@ namespace TRTCCSharpDemo
         {
             // The form is modal and centred on screen with its cancel button hidden, so this call
             // returns only after the form closes.
-            ValidateMessageForm msgfrom = new ValidateMessageForm(m_object.Id);
-            msgfrom.StartPosition = FormStartPosition.CenterScreen;
-            msgfrom.setCancelBtn(false);
-            msgfrom.ShowDialog();
+            ValidateMessageForm validateForm = new ValidateMessageForm(m_object.Id);
+            validateForm.StartPosition = FormStartPosition.CenterScreen;
+            validateForm.setCancelBtn(false);
+            validateForm.ShowDialog();
         }
 
         private void MainListSectionTableCell_Load(object sender, EventArgs e)
