@@ -74,13 +74,13 @@ namespace TRTCCSharpDemo
                     // Asks the server for this section again with the user's token rather than
                     // using the row's copy, so meeting status and invitation are read fresh. The
                     // JSON is merged into a new ReturnVo.
-                    Common.ReturnVo<Common.Section> dataPageMenu = new Common.ReturnVo<Common.Section>();
+                    Common.ReturnVo<Common.Section> sectionReturnVo = new Common.ReturnVo<Common.Section>();
                     string pageSize = "100";
                     string id = m_object.Id.ToString();
                     string url = "api/bid/selectSectionListByUser?pageSize=" + pageSize + "&id=" + id;
                     string resultData = Common.Util.requestDataByGetWithToken(url);
-                    Newtonsoft.Json.JsonConvert.PopulateObject(resultData, dataPageMenu);
-                    var SectionList = dataPageMenu.PageInfo.List;
+                    Newtonsoft.Json.JsonConvert.PopulateObject(resultData, sectionReturnVo);
+                    var SectionList = sectionReturnVo.PageInfo.List;
                     // Only the first entry is examined. An empty list or an empty SubjectName
                     // counts as no meeting.
                     if (SectionList.Count > 0 && !string.IsNullOrEmpty(SectionList[0].SubjectName))
@@ -193,10 +193,10 @@ namespace TRTCCSharpDemo
         /// </summary>
         private void openValidateForm()
         {
-            ValidateMessageForm msgfrom = new ValidateMessageForm(m_object.Id);
-            msgfrom.StartPosition = FormStartPosition.CenterScreen;
-            msgfrom.setCancelBtn(false);
-            msgfrom.ShowDialog();
+            ValidateMessageForm validateForm = new ValidateMessageForm(m_object.Id);
+            validateForm.StartPosition = FormStartPosition.CenterScreen;
+            validateForm.setCancelBtn(false);
+            validateForm.ShowDialog();
         }
         /// <summary>
         /// 获取文件的预签名下载地址
@@ -208,13 +208,13 @@ namespace TRTCCSharpDemo
             var s3Client = new AmazonS3Client("YOUR_ACCESS_KEY_ID", "YOUR_SECRET_ACCESS_KEY", clientConfig);
             try
             {
-                GetPreSignedUrlRequest request1 = new GetPreSignedUrlRequest()
+                GetPreSignedUrlRequest request = new GetPreSignedUrlRequest()
                 {
                     BucketName = "pdf",
                     Key = "sampleuser_BD20200509009_示例.pdf",
                     Expires = DateTime.Now.AddMinutes(5)
                 };
-                string url = s3Client.GetPreSignedURL(request1);
+                string url = s3Client.GetPreSignedURL(request);
             }
             catch (Exception e)
             {
