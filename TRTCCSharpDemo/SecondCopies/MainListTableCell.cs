@@ -161,7 +161,7 @@ namespace TRTCCSharpDemo
         private void ucBtnExt1_MouseEffecting(object sender, EventArgs e)
         {
             HZH_Controls.Controls.UCBtnExt ucBtnExt = sender as HZH_Controls.Controls.UCBtnExt;
-            ucBtnExt.FillColor = Color.FromArgb(221 - 39, 54 - 37, 45 - 36);
+            ucBtnExt.FillColor = Color.FromArgb(182, 17, 9);
         }
     }
 }

@@ -106,7 +106,7 @@ namespace TRTCCSharpDemo
         private void ucBtnExt1_MouseEffecting(object sender, EventArgs e)
         {
             HZH_Controls.Controls.UCBtnExt ucBtnExt = sender as HZH_Controls.Controls.UCBtnExt;
-            ucBtnExt.FillColor = Color.FromArgb(221 - 39, 54 - 37, 45 - 36);
+            ucBtnExt.FillColor = Color.FromArgb(182, 17, 9);
         }
 
         private void ucBtnExt2_BtnClick(object sender, EventArgs e)
@@ -171,7 +171,7 @@ namespace TRTCCSharpDemo
         private void ucBtnExt2_MouseEffecting(object sender, EventArgs e)
         {
             HZH_Controls.Controls.UCBtnExt ucBtnExt = sender as HZH_Controls.Controls.UCBtnExt;
-            ucBtnExt.FillColor = Color.FromArgb(221 - 39, 54 - 37, 45 - 36);
+            ucBtnExt.FillColor = Color.FromArgb(182, 17, 9);
         }
 
         /// <summary>
