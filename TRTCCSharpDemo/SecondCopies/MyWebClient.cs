@@ -10,7 +10,6 @@
 using System;
 using System.Net;
 using System.Net.Cache;
-using Cache = System.Net.Cache.RequestCacheLevel;
 
 
 namespace TRTCCSharpDemo
@@ -50,7 +49,7 @@ namespace TRTCCSharpDemo
             {
                 if (string.IsNullOrEmpty(_userAgent))
                 {
-                    _userAgent = string.Format("Test/{0}" + "({1})", typeof(MyWebClient).Assembly.GetName().Version, Environment.OSVersion.VersionString);
+                    _userAgent = string.Format("Test/{0}({1})", typeof(MyWebClient).Assembly.GetName().Version, Environment.OSVersion.VersionString);
                 }
                 return _userAgent;
             }
@@ -68,7 +67,7 @@ namespace TRTCCSharpDemo
                 http.UserAgent = UserAgent;
                 http.Referer = Referer;
                 // Reload makes every response come from the server, ignoring any local cache.
-                http.CachePolicy = new RequestCachePolicy(Cache.Reload);
+                http.CachePolicy = new RequestCachePolicy(RequestCacheLevel.Reload);
             }
             return request;
         }
