@@ -55,8 +55,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadAllXMLSealInfoFromPDF", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSReadAllXMLSealInfoFromPDF(nParam);
-            return retVal;
+            return this.ocx.XSReadAllXMLSealInfoFromPDF(nParam);
         }
         
         /// <summary>
@@ -71,8 +70,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSLimitSealArea", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSLimitSealArea(nPage, nStartX, nStartY, nEndX, nEndY, nAll);
-            return retVal;
+            return this.ocx.XSLimitSealArea(nPage, nStartX, nStartY, nEndX, nEndY, nAll);
         }
         
         public virtual void XSSetAStyleToolBar(short nFlag)
@@ -94,8 +92,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSShowPrintPreview", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSShowPrintPreview(nIndex, nIndex2, nFlag);
-            return retVal;
+            return this.ocx.XSShowPrintPreview(nIndex, nIndex2, nFlag);
         }
         
         /// <summary>
@@ -135,8 +132,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetRealSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetRealSignature(strParam);
-            return retVal;
+            return this.ocx.XSGetRealSignature(strParam);
         }
         
         /// <summary>
@@ -149,8 +145,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SetShowSealDlgParamEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.SetShowSealDlgParamEx(strSealPath, strSealName, nSealMode, nShowDlg, nSignatureMode, strParam);
-            return retVal;
+            return this.ocx.SetShowSealDlgParamEx(strSealPath, strSealName, nSealMode, nShowDlg, nSignatureMode, strParam);
         }
         
         /// <summary>
@@ -188,8 +183,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSetHandWriteParams", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSSetHandWriteParams(strFindTxt, nPageIndex, lParam1, lParam2, lParam3, lParam4, strPwd, strParam);
-            return retVal;
+            return this.ocx.XSSetHandWriteParams(strFindTxt, nPageIndex, lParam1, lParam2, lParam3, lParam4, strPwd, strParam);
         }
         
         /// <summary>
@@ -202,8 +196,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSHashDigitalSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSHashDigitalSignature(bstrHashVal);
-            return retVal;
+            return this.ocx.XSHashDigitalSignature(bstrHashVal);
         }
         
         /// <summary>
@@ -216,8 +209,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSHashDigitalSignatureEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSHashDigitalSignatureEx(bstrHashVal);
-            return retVal;
+            return this.ocx.XSHashDigitalSignatureEx(bstrHashVal);
         }
         
         /// <summary>
@@ -230,8 +222,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("SaveAsImg", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.SaveAsImg(desDir);
-            return retVal;
+            return this.ocx.SaveAsImg(desDir);
         }
         
         public virtual int HWSecondScreen(string lpPwd)
@@ -240,8 +231,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("HWSecondScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.HWSecondScreen(lpPwd);
-            return retVal;
+            return this.ocx.HWSecondScreen(lpPwd);
         }
         
         /// <summary>
@@ -254,8 +244,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSocketSendFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSSocketSendFile(file_path);
-            return retVal;
+            return this.ocx.XSSocketSendFile(file_path);
         }
         
         public virtual int XSSendFileToAndroid(string lpPwd)
@@ -264,8 +253,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSSendFileToAndroid", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSSendFileToAndroid(lpPwd);
-            return retVal;
+            return this.ocx.XSSendFileToAndroid(lpPwd);
         }
         
         public virtual void XS_API_AddAboutLicense(string strCode)
@@ -287,8 +275,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAndAddSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XSFindTxtAndAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos, nDeltaYPos);
-            return retVal;
+            return this.ocx.XSFindTxtAndAddSignature(strTxt, nSignatureIndex, strUsbkeyPassword, nParam, nDeltaPos, nDeltaYPos);
         }
         
         /// <summary>
@@ -300,8 +287,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSFindTxtAndAddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XSFindTxtAndAddWaterMark(strFindTxt, strWatermarkPath, nParam, nDeltaData, fZoom, nAngle);
-            return retVal;
+            return this.ocx.XSFindTxtAndAddWaterMark(strFindTxt, strWatermarkPath, nParam, nDeltaData, fZoom, nAngle);
         }
         
         public virtual void XSSetSignatureTransparency(short nTransparency)
@@ -323,8 +309,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddSignatureFromNormalTypeEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_AddSignatureFromNormalTypeEx(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword, bDel);
-            return retVal;
+            return this.ocx.XS_API_AddSignatureFromNormalTypeEx(nStartPageIndex, nEndPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword, bDel);
         }
         
         /// <summary>
@@ -337,8 +322,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_CaCheckSign", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_CaCheckSign(aPageNo, aSignType);
-            return retVal;
+            return this.ocx.XS_API_CaCheckSign(aPageNo, aSignType);
         }
         
         /// <summary>
@@ -351,8 +335,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetPagesSealCountsEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XS_API_XSGetPagesSealCountsEx(strPageIndex, nFlag);
-            return retVal;
+            return this.ocx.XS_API_XSGetPagesSealCountsEx(strPageIndex, nFlag);
         }
         
         public virtual int XS_API_XSGetPagesSealCounts(string strPageIndex, short nFlag)
@@ -361,8 +344,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetPagesSealCounts", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_XSGetPagesSealCounts(strPageIndex, nFlag);
-            return retVal;
+            return this.ocx.XS_API_XSGetPagesSealCounts(strPageIndex, nFlag);
         }
         
         public virtual string XS_API_XSGetAllTxt()
@@ -371,8 +353,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetAllTxt", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XS_API_XSGetAllTxt();
-            return retVal;
+            return this.ocx.XS_API_XSGetAllTxt();
         }
         
         public virtual short XS_API_AddWaterMarkFromFile(short nStartPageIndex, short nEndPageIndex, string strWaterMarkFilePath, short nXPos, short nYPos, float fTransparency, float fZoom, short nAngle)
@@ -381,8 +362,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddWaterMarkFromFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_AddWaterMarkFromFile(nStartPageIndex, nEndPageIndex, strWaterMarkFilePath, nXPos, nYPos, fTransparency, fZoom, nAngle);
-            return retVal;
+            return this.ocx.XS_API_AddWaterMarkFromFile(nStartPageIndex, nEndPageIndex, strWaterMarkFilePath, nXPos, nYPos, fTransparency, fZoom, nAngle);
         }
         
         public virtual short XS_API_AddWaterMark(short nStartPageIndex, short nEndPageIndex, string @string, float left, float bottom, short fontsize, uint fontcolor, short alpha, short rotate)
@@ -391,8 +371,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddWaterMark", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_AddWaterMark(nStartPageIndex, nEndPageIndex, @string, left, bottom, fontsize, fontcolor, alpha, rotate);
-            return retVal;
+            return this.ocx.XS_API_AddWaterMark(nStartPageIndex, nEndPageIndex, @string, left, bottom, fontsize, fontcolor, alpha, rotate);
         }
         
         public virtual void XS_API_DelAllWaterMark()
@@ -428,8 +407,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GetTxtPositon", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XS_API_GetTxtPositon(bstrPath, bstrPwd, bstrKeyword);
-            return retVal;
+            return this.ocx.XS_API_GetTxtPositon(bstrPath, bstrPwd, bstrKeyword);
         }
         
         public virtual short XS_API_GoToPagePos(int nPageIndex, int nXPos, int nYPos)
@@ -438,8 +416,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_GoToPagePos", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.XS_API_GoToPagePos(nPageIndex, nXPos, nYPos);
-            return retVal;
+            return this.ocx.XS_API_GoToPagePos(nPageIndex, nXPos, nYPos);
         }
         
         public virtual string XSReadRealDocName()
@@ -448,8 +425,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSReadRealDocName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSReadRealDocName();
-            return retVal;
+            return this.ocx.XSReadRealDocName();
         }
         
         /// <summary>
@@ -462,8 +438,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetTimeSource", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_SetTimeSource(lType, lpUrl, lpUserName, password);
-            return retVal;
+            return this.ocx.XS_API_SetTimeSource(lType, lpUrl, lpUserName, password);
         }
         
         public virtual void XS_API_ShowThumbnailsPageNumber(int showParam)
@@ -481,8 +456,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_XSGetPageBmp", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_XSGetPageBmp(bPath, lPageNum);
-            return retVal;
+            return this.ocx.XS_API_XSGetPageBmp(bPath, lPageNum);
         }
         
         /// <summary>
@@ -514,8 +488,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetUserId", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_SetUserId(strUserId);
-            return retVal;
+            return this.ocx.XS_API_SetUserId(strUserId);
         }
         
         /// <summary>
@@ -537,8 +510,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSDKVersion", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSDKVersion();
-            return retVal;
+            return this.ocx.GetSDKVersion();
         }
         
         public virtual string GetFilePath()
@@ -547,8 +519,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetFilePath", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetFilePath();
-            return retVal;
+            return this.ocx.GetFilePath();
         }
         
         public virtual short ShowFullScreen(short nMode)
@@ -557,8 +528,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowFullScreen", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.ShowFullScreen(nMode);
-            return retVal;
+            return this.ocx.ShowFullScreen(nMode);
         }
         
         /// <summary>
@@ -570,8 +540,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddComment", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
-            return retVal;
+            return this.ocx.AddComment(nPageIndex, nXPos, nYPos, strContent, strAuthor);
         }
         
         public virtual void SetDelParam(int nDelParam)
@@ -593,8 +562,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddGenerateCode", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
-            return retVal;
+            return this.ocx.AddGenerateCode(numStr, nPageIndex, left, bottom, picHeight, picWidth, alpha, rotate);
         }
         
         /// <summary>
@@ -607,8 +575,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromSealType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromSealType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSealType, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromSealType(nPageIndex, dbXAxisCoordinate, dbYAxisCoordinate, nSealType, strUsbkeyPassword);
         }
         
         public virtual string GetRealSignature(string strParam)
@@ -617,8 +584,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetRealSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetRealSignature(strParam);
-            return retVal;
+            return this.ocx.GetRealSignature(strParam);
         }
         
         public virtual bool USBKeyReady()
@@ -627,8 +593,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("USBKeyReady", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.USBKeyReady();
-            return retVal;
+            return this.ocx.USBKeyReady();
         }
         
         /// <summary>
@@ -641,8 +606,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddSignatureMutiPageFromNormalType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_AddSignatureMutiPageFromNormalType(nStartPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.XS_API_AddSignatureMutiPageFromNormalType(nStartPage, nEndPage, dbXAxisCoordinate, dbYAxisCoordinate, nSignatureIndex, strUsbkeyPassword);
         }
         
         public virtual int XS_API_InitFileSignature(int lparam)
@@ -651,8 +615,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_InitFileSignature", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_InitFileSignature(lparam);
-            return retVal;
+            return this.ocx.XS_API_InitFileSignature(lparam);
         }
         
         public virtual int XS_API_CloseInternetFile()
@@ -661,8 +624,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_CloseInternetFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_CloseInternetFile();
-            return retVal;
+            return this.ocx.XS_API_CloseInternetFile();
         }
         
         public virtual string ReadSealInfoBase64()
@@ -671,8 +633,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ReadSealInfoBase64", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.ReadSealInfoBase64();
-            return retVal;
+            return this.ocx.ReadSealInfoBase64();
         }
         
         public virtual void SetUI(int value)
@@ -694,8 +655,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("AddSignatureFromMouseType", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.AddSignatureFromMouseType(nPageStart, nPageEnd, nSigntureIndex, dbXAxisCoordinate, dbYAxisCoordinate, strUsbkeyPassword);
-            return retVal;
+            return this.ocx.AddSignatureFromMouseType(nPageStart, nPageEnd, nSigntureIndex, dbXAxisCoordinate, dbYAxisCoordinate, strUsbkeyPassword);
         }
         
         public virtual int ShowSealDlgEx(int mode)
@@ -704,8 +664,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("ShowSealDlgEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.ShowSealDlgEx(mode);
-            return retVal;
+            return this.ocx.ShowSealDlgEx(mode);
         }
         
         public virtual void XS_API_TurnPageTo(int mode)
@@ -741,8 +700,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GoToBookMarkByBookMarkName", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            short retVal = this.ocx.GoToBookMarkByBookMarkName(strBookMarkNme);
-            return retVal;
+            return this.ocx.GoToBookMarkByBookMarkName(strBookMarkNme);
         }
         
         public virtual int GetCurPageNo()
@@ -751,8 +709,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetCurPageNo", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.GetCurPageNo();
-            return retVal;
+            return this.ocx.GetCurPageNo();
         }
         
         public virtual void XS_API_SetLayeoutDesignMode(string strMode)
@@ -770,8 +727,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_AddSignatureFromNormalTypeByPfx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_AddSignatureFromNormalTypeByPfx(param);
-            return retVal;
+            return this.ocx.XS_API_AddSignatureFromNormalTypeByPfx(param);
         }
         
         public virtual int XS_API_SetAutoRepairFile(int mode)
@@ -780,8 +736,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XS_API_SetAutoRepairFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            int retVal = this.ocx.XS_API_SetAutoRepairFile(mode);
-            return retVal;
+            return this.ocx.XS_API_SetAutoRepairFile(mode);
         }
         
         /// <summary>
@@ -794,8 +749,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("MergeClientSignature2", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.MergeClientSignature2(strBase64);
-            return retVal;
+            return this.ocx.MergeClientSignature2(strBase64);
         }
         
         public virtual string XSGetRealSignatureEx(string strParam)
@@ -804,8 +758,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("XSGetRealSignatureEx", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.XSGetRealSignatureEx(strParam);
-            return retVal;
+            return this.ocx.XSGetRealSignatureEx(strParam);
         }
         
         /// <summary>
@@ -818,8 +771,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("Ep_OpenFile", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            bool retVal = this.ocx.Ep_OpenFile(filepath, password, destPath);
-            return retVal;
+            return this.ocx.Ep_OpenFile(filepath, password, destPath);
         }
         
         /// <summary>
@@ -850,8 +802,7 @@ namespace AxGallaLio
             {
                 throw new System.Windows.Forms.AxHost.InvalidActiveXStateException("GetSignatureMergeDataToRemoteServer", System.Windows.Forms.AxHost.ActiveXInvokeKind.MethodInvoke);
             }
-            string retVal = this.ocx.GetSignatureMergeDataToRemoteServer();
-            return retVal;
+            return this.ocx.GetSignatureMergeDataToRemoteServer();
         }
         
         public virtual void ComparePDFFile(string strSorceFilePath, string strDestFilePath)
