@@ -20,10 +20,14 @@ wait_for() { # wait_for <what> <command...>
 }
 
 # --- display ---
-if [ ! -e /tmp/.X11-unix/X99 ]; then
+# A display counts as up only when its socket answers; a socket or lock left by a server that
+# is gone is removed first.
+display_up() { python3 -c "import socket; socket.socket(socket.AF_UNIX).connect('/tmp/.X11-unix/X99')"; }
+if ! display_up 2>/dev/null; then
+    rm -f /tmp/.X11-unix/X99 /tmp/.X99-lock
     Xvfb :99 -screen 0 1280x1024x24 >"$RUN/xvfb.log" 2>&1 &
     echo $! >"$RUN/xvfb.pid"
-    wait_for Xvfb test -e /tmp/.X11-unix/X99
+    wait_for Xvfb display_up
 fi
 [ -n "$DISPLAY" ] || echo "hint: export DISPLAY=:99"
 
